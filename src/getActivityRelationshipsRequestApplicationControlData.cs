@@ -1,0 +1,70 @@
+using OpenWorld.Adapter.Boi;
+namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
+{
+  /// <summary>
+  /// Purpose: generated class for an XML Element
+  /// </summary>
+  [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.AutoDual)]
+  public class getActivityRelationshipsRequestApplicationControlData : BusinessObject
+  {
+    /// <summary>
+    /// Our exportable variables
+    /// </summary>
+    public static string _TAG_NAME;
+    static string _TYPE_NAME;
+    static int s_memberCount;
+    static int s_vectorCount;
+    static int s_typeCount;
+    /// <summary>
+    /// Zero-length array, since this element has no members and no child types.
+    /// </summary>
+    static System.Type[] s_typeElements ;
+
+    /// <summary>
+    /// Constructor for an new instance
+    /// </summary>
+    public getActivityRelationshipsRequestApplicationControlData():base(_TYPE_NAME)
+    {
+    }
+
+    /// <summary>
+    /// Returns a new instance based on an existing 
+    /// </summary>
+    /// <param name="bo">Parameter to initialize a valid new instance</param>
+    public getActivityRelationshipsRequestApplicationControlData(BusinessObject bo):base(bo)
+    {
+    }
+
+    /// <summary>
+    /// Returns an initialized and set Type class
+    /// </summary>
+    public static System.Type initializeClass()
+    {
+      return System.Type.GetType(_TYPE_NAME);
+    }
+
+    /// <summary>
+    /// Registers the ApplicationControlData element with no members, so it only ever appears as an
+    /// empty element.
+    /// </summary>
+    static getActivityRelationshipsRequestApplicationControlData()
+    {
+      _TAG_NAME = "ApplicationControlData";
+      _TYPE_NAME = System.Type.GetType("Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships.getActivityRelationshipsRequestApplicationControlData").AssemblyQualifiedName;
+      
+      
+      s_memberCount = 0;
+      s_vectorCount = 0;
+      s_typeCount = 0;
+
+      s_typeElements = new System.Type[s_typeCount];
+      System.Type newType = System.Type.GetType(_TYPE_NAME);
+      BusinessObject.setNames(newType, new string[]{_TAG_NAME,
+        "getActivityRelationshipsRequestApplicationControlData"});
+
+      BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements );
+      // Zero member and vector counts leave nothing to register with registerTagName.
+      BusinessObject.initializeTypeInfo( _TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
+    }
+  }
+}
