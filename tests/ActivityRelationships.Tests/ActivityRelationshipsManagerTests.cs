@@ -41,6 +41,79 @@ namespace ActivityRelationships.Tests
 			return manager.Show(request);
 		}
 
+		internal static ComparisonExpressionType Comparison(string attributeName, string comparisonOperator, string instanceValue)
+		{
+			ComparisonExpressionType comparison = new ComparisonExpressionType();
+			comparison.setComparisonOperator(comparisonOperator);
+			comparison.addAttributeName(attributeName);
+			comparison.addInstanceValue(instanceValue);
+			return comparison;
+		}
+
+		internal static FilterType Filter(string logicalOperator, params ComparisonExpressionType[] comparisons)
+		{
+			LogicalExpressionType logical = new LogicalExpressionType();
+			logical.setLogicalOperator(logicalOperator);
+			foreach (ComparisonExpressionType comparison in comparisons)
+				logical.addComparisonExpressionType(comparison);
+			FilterType filter = new FilterType();
+			filter.setLogicalExpressionType(logical);
+			return filter;
+		}
+
+		internal static ListReturn List(ActivityRelationshipsManager manager, FilterType filter, long maxNumberOfObjects = 0, long iteratorFetchSize = 0, long iteratorID = 0)
+		{
+			ListRequestControlArea controlArea = new ListRequestControlArea();
+			controlArea.setFilterType(filter);
+			if (maxNumberOfObjects > 0)
+				controlArea.setMaxNumberOfObjects(maxNumberOfObjects);
+			if (iteratorFetchSize > 0)
+				controlArea.setIteratorFetchSize(iteratorFetchSize);
+			if (iteratorID > 0)
+				controlArea.setIteratorID(iteratorID);
+			ListRequestType request = new ListRequestType();
+			request.setListRequestControlArea(controlArea);
+			return manager.List(request);
+		}
+
+		private static string[] Successors(ListReturn listed)
+		{
+			ListResponseDataArea dataArea = listed.getListResponseType().getListResponseDataArea();
+			string[] successors = new string[dataArea.sizeListResponseActivityRelationships()];
+			for (int i = 0; i < successors.Length; i++)
+				successors[i] = dataArea.getListResponseActivityRelationshipsAt(i).getSuccessorActivity();
+			return successors;
+		}
+
+		private ChangeReturn Change(string project, string firstFreeNumber, string relationshipType, double leadLag)
+		{
+			ChangeRequestActivityRelationships relationship = new ChangeRequestActivityRelationships();
+			relationship.setProject(project);
+			relationship.setPlan("PLAN1");
+			relationship.setFirstFreeNumber(firstFreeNumber);
+			relationship.setRelationshipType(relationshipType);
+			relationship.setLeadLag(leadLag);
+			relationship.setActionType("change");
+			ChangeRequestDataArea dataArea = new ChangeRequestDataArea();
+			dataArea.setChangeRequestActivityRelationships(relationship);
+			ChangeRequestType request = new ChangeRequestType();
+			request.setChangeRequestDataArea(dataArea);
+			return m_manager.Change(request);
+		}
+
+		private DeleteReturn Delete(string project, string firstFreeNumber)
+		{
+			DeleteRequestActivityRelationships key = new DeleteRequestActivityRelationships();
+			key.setProject(project);
+			key.setPlan("PLAN1");
+			key.setFirstFreeNumber(firstFreeNumber);
+			DeleteRequestDataArea dataArea = new DeleteRequestDataArea();
+			dataArea.setDeleteRequestActivityRelationships(key);
+			DeleteRequestType request = new DeleteRequestType();
+			request.setDeleteRequestDataArea(dataArea);
+			return m_manager.Delete(request);
+		}
+
 		[Fact]
 		public void CreateNumbersEachNewRelationshipOfAPlan()
 		{
@@ -76,6 +149,99 @@ namespace ActivityRelationships.Tests
 			Assert.Equal("error", shown.getMessageType().getMessageType());
 			Assert.Contains("SHOW-UNKNOWN/PLAN1/7", shown.getMessageType().getMessageText());
 			Assert.Null(shown.getShowResponseType());
+		}
+
+		[Fact]
+		public void ListAnswersTheRecordsThatMatchTheFilter()
+		{
+			Create(m_manager, "LIST", "L10", "L20", 0);
+			Create(m_manager, "LIST", "L20", "L30", 0);
+
+			FilterType filter = new FilterType();
+			filter.setComparisonExpressionType(Comparison("successorActivity", "eq", "L30"));
+			ListReturn listed = List(m_manager, filter);
+
+			Assert.Equal("BODY0000100", listed.getMessageType().getMessageCode());
+			Assert.Equal(new[] { "L30" }, Successors(listed));
+			Assert.Equal("L20", listed.getListResponseType().getListResponseDataArea().getListResponseActivityRelationshipsAt(0).getPredecessorActivity());
+		}
+
+		[Fact]
+		public void FilterComparesAndCombines()
+		{
+			Create(m_manager, "FILTER", "F10", "F20", 2.5);
+			Create(m_manager, "FILTER", "F20", "F30", 10);
+			Create(m_manager, "FILTER", "F30", "F40", -1);
+			ComparisonExpressionType inProject = Comparison("project", "eq", "FILTER");
+
+			Assert.Equal(new[] { "F20", "F40" }, Successors(List(m_manager, Filter("or", Comparison("successorActivity", "eq", "F20"), Comparison("successorActivity", "eq", "F40")))));
+			Assert.Equal(new[] { "F20", "F30" }, Successors(List(m_manager, Filter("and", inProject, Comparison("leadLag", "gt", "2")))));
+			Assert.Equal(new[] { "F20", "F40" }, Successors(List(m_manager, Filter("and", inProject, Comparison("leadLag", "ne", "10")))));
+			Assert.Equal(new[] { "F20" }, Successors(List(m_manager, Filter("and", inProject), maxNumberOfObjects: 1)));
+
+			LogicalExpressionType notF30 = new LogicalExpressionType();
+			notF30.setLogicalOperator("not");
+			notF30.addComparisonExpressionType(Comparison("successorActivity", "eq", "F30"));
+			FilterType filter = Filter("and", inProject);
+			filter.getLogicalExpressionType().addLogicalExpressionType(notF30);
+			Assert.Equal(new[] { "F20", "F40" }, Successors(List(m_manager, filter)));
+
+			ComparisonExpressionType notEstablished = new ComparisonExpressionType();
+			notEstablished.setComparisonOperator("eq");
+			notEstablished.addAttributeName("relationshipEstablished");
+			notEstablished.addEmptyValueType(new EmptyValueType());
+			Assert.Equal(3, Successors(List(m_manager, Filter("and", inProject, notEstablished))).Length);
+
+			Assert.Contains("like", List(m_manager, Filter("and", Comparison("plan", "like", "P"))).getMessageType().getMessageText());
+			Assert.Contains("colour", List(m_manager, Filter("or", Comparison("colour", "eq", "red"))).getMessageType().getMessageText());
+		}
+
+		[Fact]
+		public void ListIteratorAnswersTheNextRecords()
+		{
+			Create(m_manager, "ITERATOR", "I10", "I20", 0);
+			Create(m_manager, "ITERATOR", "I20", "I30", 0);
+			Create(m_manager, "ITERATOR", "I30", "I40", 0);
+			FilterType filter = Filter("and", Comparison("project", "eq", "ITERATOR"));
+
+			ListReturn first = List(m_manager, filter, iteratorFetchSize: 2);
+			ListReturn rest = List(m_manager, filter, iteratorID: first.getListResponseType().getListResponseControlArea().getIteratorID());
+
+			Assert.Equal(new[] { "I20", "I30" }, Successors(first));
+			Assert.Equal(new[] { "I40" }, Successors(rest));
+			Assert.False(rest.getListResponseType().getListResponseControlArea().hasIteratorID());
+		}
+
+		[Fact]
+		public void ChangeReplacesTheFieldsItHolds()
+		{
+			Create(m_manager, "CHANGE", "C10", "C20", 2.5);
+
+			ChangeReturn changed = Change("CHANGE", "1", "SS", 4);
+
+			Assert.Equal("BODY0000100", changed.getMessageType().getMessageCode());
+			Assert.Equal(4, changed.getChangeResponseType().getChangeResponseDataArea().getChangeResponseActivityRelationshipsAt(0).getLeadLag());
+			ShowResponseActivityRelationships shown = Show(m_manager, "CHANGE", "1").getShowResponseType().getShowResponseDataArea().getShowResponseActivityRelationships();
+			Assert.Equal(new object[] { "SS", 4.0, "C10", "C20" }, new object[] { shown.getRelationshipType(), shown.getLeadLag(), shown.getPredecessorActivity(), shown.getSuccessorActivity() });
+		}
+
+		[Fact]
+		public void DeleteRemovesTheRecord()
+		{
+			Create(m_manager, "DELETE", "D10", "D20", 0);
+
+			DeleteReturn deleted = Delete("DELETE", "1");
+
+			Assert.Equal("BODY0000100", deleted.getMessageType().getMessageCode());
+			Assert.Contains("DELETE/PLAN1/1", deleted.getDeleteResponseType().getDeleteResponseInformationArea().getMessageAt(0).getMessageText());
+			Assert.Equal("error", Show(m_manager, "DELETE", "1").getMessageType().getMessageType());
+		}
+
+		[Fact]
+		public void ChangeAndDeleteOfAnUnknownKeyAnswerAnError()
+		{
+			Assert.Equal("error", Change("UNKNOWN", "1", "SS", 4).getMessageType().getMessageType());
+			Assert.Equal("error", Delete("UNKNOWN", "1").getMessageType().getMessageType());
 		}
 	}
 }
