@@ -1,3 +1,4 @@
+using System.IO;
 using Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships;
 using Xunit;
 
@@ -28,7 +29,7 @@ namespace ActivityRelationships.Tests
 			return manager.Create(request);
 		}
 
-		internal static ShowReturn Show(ActivityRelationshipsManager manager, string project, string firstFreeNumber)
+		internal static ShowReturn Show(ActivityRelationshipsManager manager, string project, string firstFreeNumber, ShowRequestControlArea controlArea = null)
 		{
 			ShowRequestActivityRelationships key = new ShowRequestActivityRelationships();
 			key.setProject(project);
@@ -37,6 +38,7 @@ namespace ActivityRelationships.Tests
 			ShowRequestDataArea dataArea = new ShowRequestDataArea();
 			dataArea.setShowRequestActivityRelationships(key);
 			ShowRequestType request = new ShowRequestType();
+			request.setShowRequestControlArea(controlArea);
 			request.setShowRequestDataArea(dataArea);
 			return manager.Show(request);
 		}
@@ -112,6 +114,49 @@ namespace ActivityRelationships.Tests
 			DeleteRequestType request = new DeleteRequestType();
 			request.setDeleteRequestDataArea(dataArea);
 			return m_manager.Delete(request);
+		}
+
+		private CreateRefReturn CreateRef(string project, string firstFreeNumber)
+		{
+			CreateRefRequestActivityRelationships key = new CreateRefRequestActivityRelationships();
+			key.setProject(project);
+			key.setPlan("PLAN1");
+			key.setFirstFreeNumber(firstFreeNumber);
+			CreateRefRequestDataArea dataArea = new CreateRefRequestDataArea();
+			dataArea.setCreateRefRequestActivityRelationships(key);
+			CreateRefRequestType request = new CreateRefRequestType();
+			request.setCreateRefRequestDataArea(dataArea);
+			return m_manager.CreateRef(request);
+		}
+
+		private DeleteRefReturn DeleteRef(string referenceID)
+		{
+			DeleteRefRequestControlArea controlArea = new DeleteRefRequestControlArea();
+			controlArea.setReferenceID(referenceID);
+			DeleteRefRequestType request = new DeleteRefRequestType();
+			request.setDeleteRefRequestControlArea(controlArea);
+			return m_manager.DeleteRef(request);
+		}
+
+		private PublishListReturn PublishList(string destination, FilterType filter)
+		{
+			PublishListRequestControlArea controlArea = new PublishListRequestControlArea();
+			if (destination != null)
+				controlArea.setDestination(destination);
+			controlArea.setFilterType(filter);
+			PublishListRequestType request = new PublishListRequestType();
+			request.setPublishListRequestControlArea(controlArea);
+			return m_manager.PublishList(request);
+		}
+
+		private PublishChangesReturn PublishChanges(string destination)
+		{
+			PublishChangesRequestControlArea controlArea = new PublishChangesRequestControlArea();
+			if (destination != null)
+				controlArea.setDestination(destination);
+			PublishChangesRequestType request = new PublishChangesRequestType();
+			request.setPublishChangesRequestControlArea(controlArea);
+			return m_manager.PublishChanges(request);
 		}
 
 		[Fact]
@@ -242,6 +287,93 @@ namespace ActivityRelationships.Tests
 		{
 			Assert.Equal("error", Change("UNKNOWN", "1", "SS", 4).getMessageType().getMessageType());
 			Assert.Equal("error", Delete("UNKNOWN", "1").getMessageType().getMessageType());
+		}
+
+		[Fact]
+		public void CreateRefAnswersANewReferenceForAnExistingRecord()
+		{
+			Create(m_manager, "CREATE-REF", "R10", "R20", 0);
+			Create(m_manager, "CREATE-REF", "R20", "R30", 0);
+
+			CreateRefReturn first = CreateRef("CREATE-REF", "1");
+			CreateRefReturn second = CreateRef("CREATE-REF", "2");
+
+			Assert.Equal("BODY0000100", first.getMessageType().getMessageCode());
+			Assert.NotEqual(first.getCreateRefResponseType().getCreateRefResponseControlArea().getReferenceID(), second.getCreateRefResponseType().getCreateRefResponseControlArea().getReferenceID());
+			Assert.Equal("error", CreateRef("CREATE-REF", "3").getMessageType().getMessageType());
+
+			ShowRequestControlArea createRef = new ShowRequestControlArea();
+			createRef.setCreateRef("true");
+			ShowResponseType shown = Show(m_manager, "CREATE-REF", "1", createRef).getShowResponseType();
+			Assert.NotNull(shown.getShowResponseControlArea().getReferenceID());
+			Assert.Equal("R10", shown.getShowResponseDataArea().getShowResponseActivityRelationships().getPredecessorActivity());
+		}
+
+		[Fact]
+		public void DeleteRefRemovesTheReference()
+		{
+			Create(m_manager, "DELETE-REF", "R10", "R20", 0);
+			string referenceID = CreateRef("DELETE-REF", "1").getCreateRefResponseType().getCreateRefResponseControlArea().getReferenceID();
+
+			Assert.Equal("BODY0000100", DeleteRef(referenceID).getMessageType().getMessageCode());
+			Assert.Equal("error", DeleteRef(referenceID).getMessageType().getMessageType());
+		}
+
+		[Fact]
+		public void PublishListAppendsTheMatchingRecordsToTheDestination()
+		{
+			Create(m_manager, "PUBLISH-LIST", "P10", "P20", 0);
+			Create(m_manager, "PUBLISH-LIST", "P20", "P30", 0);
+			Create(m_manager, "PUBLISH-LIST", "P30", "P40", 0);
+			string destination = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+			PublishListReturn published = PublishList(destination, Filter("and", Comparison("project", "eq", "PUBLISH-LIST"), Comparison("successorActivity", "ne", "P30")));
+
+			Assert.False(published.hasMessageType());
+			string[] lines = File.ReadAllLines(destination);
+			Assert.Equal(2, lines.Length);
+			Assert.Contains("<successorActivity>P20</successorActivity>", lines[0]);
+			Assert.Contains("<successorActivity>P40</successorActivity>", lines[1]);
+			File.Delete(destination);
+		}
+
+		[Fact]
+		public void PublishWithoutDestinationAnswersAnError()
+		{
+			Assert.Equal("error", PublishList(null, null).getMessageType().getMessageType());
+			Assert.Equal("error", PublishChanges(null).getMessageType().getMessageType());
+		}
+
+		[Fact]
+		public void PublishChangesAppendsEachChangedRecord()
+		{
+			string destination = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+			Assert.False(PublishChanges(destination).hasMessageType());
+			Create(m_manager, "PUBLISH-CHANGES", "P10", "P20", 0);
+			Change("PUBLISH-CHANGES", "1", "SS", 1);
+			Delete("PUBLISH-CHANGES", "1");
+			m_manager.UnpublishChanges(new UnpublishChangesRequestType());
+
+			string[] lines = File.ReadAllLines(destination);
+			Assert.Equal(3, lines.Length);
+			Assert.StartsWith("<Create><ActivityRelationships><project>PUBLISH-CHANGES</project>", lines[0]);
+			Assert.Contains("<relationshipType>SS</relationshipType>", lines[1]);
+			Assert.StartsWith("<Delete>", lines[2]);
+			File.Delete(destination);
+		}
+
+		[Fact]
+		public void UnpublishChangesStopsPublishing()
+		{
+			string destination = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+			PublishChanges(destination);
+
+			UnpublishChangesReturn unpublished = m_manager.UnpublishChanges(new UnpublishChangesRequestType());
+			Create(m_manager, "UNPUBLISH-CHANGES", "P10", "P20", 0);
+
+			Assert.Equal("BODY0000100", unpublished.getMessageType().getMessageCode());
+			Assert.False(File.Exists(destination));
 		}
 	}
 }
