@@ -159,6 +159,73 @@ namespace ActivityRelationships.Tests
 			return m_manager.PublishChanges(request);
 		}
 
+		private getActivityRelationshipsResponseActivityRelationships GetActivityRelationships(string project, string connectedActivity, string relationshipEstablished, long setSize = 0, long callID = 0)
+		{
+			SpecificFilterNodeType filterNode = new SpecificFilterNodeType();
+			filterNode.setConnectedActivity(connectedActivity);
+			if (relationshipEstablished != null)
+				filterNode.setRelationshipEstablished(relationshipEstablished);
+			SpecificFilterType filter = new SpecificFilterType();
+			filter.setSpecificFilterNodeType(filterNode);
+			ConstructorNodeType constructorNode = new ConstructorNodeType();
+			if (setSize > 0)
+				constructorNode.setSetSize(setSize);
+			if (callID > 0)
+				constructorNode.setCallID(callID);
+			ConstructorType constructor = new ConstructorType();
+			constructor.setConstructorNodeType(constructorNode);
+			getActivityRelationshipsRequestActivityRelationships relationships = new getActivityRelationshipsRequestActivityRelationships();
+			relationships.setProject(project);
+			relationships.setPlan("PLAN1");
+			relationships.setSpecificFilterType(filter);
+			relationships.setConstructorType(constructor);
+			getActivityRelationshipsRequestDataArea dataArea = new getActivityRelationshipsRequestDataArea();
+			dataArea.setGetActivityRelationshipsRequestActivityRelationships(relationships);
+			getActivityRelationshipsRequestType request = new getActivityRelationshipsRequestType();
+			request.setGetActivityRelationshipsRequestDataArea(dataArea);
+			getActivityRelationshipsReturn answered = m_manager.getActivityRelationships(request);
+			Assert.Equal("BODY0000100", answered.getMessageType().getMessageCode());
+			return answered.getGetActivityRelationshipsResponseType().getGetActivityRelationshipsResponseDataArea().getGetActivityRelationshipsResponseActivityRelationships();
+		}
+
+		private static string[] FirstFreeNumbers(ActivityRelationshipDetailsType details)
+		{
+			ActivityRelationshipsCollectionType collection = details.getActivityRelationshipsCollectionType();
+			string[] numbers = new string[collection.sizeActvyRelType()];
+			for (int i = 0; i < numbers.Length; i++)
+				numbers[i] = collection.getActvyRelTypeAt(i).getFirstFreeNumber();
+			return numbers;
+		}
+
+		private static actvyRelType Relationship(string firstFreeNumber, string predecessor, string successor, double leadLag)
+		{
+			actvyRelType relationship = new actvyRelType();
+			if (firstFreeNumber != null)
+				relationship.setFirstFreeNumber(firstFreeNumber);
+			relationship.setPredecessorActivity(predecessor);
+			relationship.setSuccessorActivity(successor);
+			relationship.setLeadLag(leadLag);
+			return relationship;
+		}
+
+		private updateActivityRelationshipsReturn UpdateActivityRelationships(string project, params actvyRelType[] relationships)
+		{
+			ActivityRelationshipsCollectionType collection = new ActivityRelationshipsCollectionType();
+			foreach (actvyRelType relationship in relationships)
+				collection.addActvyRelType(relationship);
+			ActivityRelationshipDetailsType details = new ActivityRelationshipDetailsType();
+			details.setActivityRelationshipsCollectionType(collection);
+			updateActivityRelationshipsRequestActivityRelationships data = new updateActivityRelationshipsRequestActivityRelationships();
+			data.setProject(project);
+			data.setPlan("PLAN1");
+			data.setActivityRelationshipDetailsType(details);
+			updateActivityRelationshipsRequestDataArea dataArea = new updateActivityRelationshipsRequestDataArea();
+			dataArea.setUpdateActivityRelationshipsRequestActivityRelationships(data);
+			updateActivityRelationshipsRequestType request = new updateActivityRelationshipsRequestType();
+			request.setUpdateActivityRelationshipsRequestDataArea(dataArea);
+			return m_manager.updateActivityRelationships(request);
+		}
+
 		[Fact]
 		public void CreateNumbersEachNewRelationshipOfAPlan()
 		{
@@ -374,6 +441,84 @@ namespace ActivityRelationships.Tests
 
 			Assert.Equal("BODY0000100", unpublished.getMessageType().getMessageCode());
 			Assert.False(File.Exists(destination));
+		}
+
+		[Fact]
+		public void GetActivityRelationshipsAnswersTheRelationshipsOfAnActivity()
+		{
+			Create(m_manager, "GET", "A10", "A20", 0);
+			Create(m_manager, "GET", "A30", "A10", 0);
+			Create(m_manager, "GET", "A20", "A30", 0);
+			Create(m_manager, "GET", "A10", "A40", 0);
+
+			getActivityRelationshipsResponseActivityRelationships answered = GetActivityRelationships("GET", "A10", null);
+
+			Assert.Equal(new[] { "1", "2", "4" }, FirstFreeNumbers(answered.getActivityRelationshipDetailsType()));
+			Assert.Equal("yes", answered.getConstructorType().getConstructorNodeType().getSetComplete());
+		}
+
+		[Fact]
+		public void GetActivityRelationshipsAnswersPartsOfSetSize()
+		{
+			Create(m_manager, "GET-PAGES", "A10", "A20", 0);
+			Create(m_manager, "GET-PAGES", "A30", "A10", 0);
+			Create(m_manager, "GET-PAGES", "A10", "A40", 0);
+
+			getActivityRelationshipsResponseActivityRelationships first = GetActivityRelationships("GET-PAGES", "A10", null, setSize: 2);
+			ConstructorNodeType firstNode = first.getConstructorType().getConstructorNodeType();
+			getActivityRelationshipsResponseActivityRelationships rest = GetActivityRelationships("GET-PAGES", "A10", null, setSize: 2, callID: firstNode.getCallID());
+
+			Assert.Equal(new[] { "1", "2" }, FirstFreeNumbers(first.getActivityRelationshipDetailsType()));
+			Assert.Equal("no", firstNode.getSetComplete());
+			Assert.Equal(new[] { "3" }, FirstFreeNumbers(rest.getActivityRelationshipDetailsType()));
+			Assert.Equal("yes", rest.getConstructorType().getConstructorNodeType().getSetComplete());
+		}
+
+		[Fact]
+		public void UpdateActivityRelationshipsChangesKnownAndCreatesNewRelationships()
+		{
+			Create(m_manager, "UPDATE", "A10", "A20", 0);
+
+			updateActivityRelationshipsReturn updated = UpdateActivityRelationships("UPDATE", Relationship("1", "A10", "A25", 5), Relationship(null, "A25", "A30", 1));
+
+			Assert.Equal("BODY0000100", updated.getMessageType().getMessageCode());
+			Assert.Equal(new[] { "1", "2" }, FirstFreeNumbers(updated.getUpdateActivityRelationshipsResponseType().getUpdateActivityRelationshipsResponseDataArea().getUpdateActivityRelationshipsResponseActivityRelationships().getActivityRelationshipDetailsType()));
+			ShowResponseActivityRelationships changed = Show(m_manager, "UPDATE", "1").getShowResponseType().getShowResponseDataArea().getShowResponseActivityRelationships();
+			ShowResponseActivityRelationships created = Show(m_manager, "UPDATE", "2").getShowResponseType().getShowResponseDataArea().getShowResponseActivityRelationships();
+			Assert.Equal(new object[] { "A25", 5.0, "A25", "A30", 1.0 }, new object[] { changed.getSuccessorActivity(), changed.getLeadLag(), created.getPredecessorActivity(), created.getSuccessorActivity(), created.getLeadLag() });
+			Assert.Equal("error", UpdateActivityRelationships("UPDATE", Relationship("9", "A10", "A20", 0), Relationship(null, "A40", "A50", 0)).getMessageType().getMessageType());
+			Assert.Equal("error", Show(m_manager, "UPDATE", "3").getMessageType().getMessageType());
+		}
+
+		[Fact]
+		public void UpdateRelationshipEstablishedSetsTheNamedRecords()
+		{
+			Create(m_manager, "ESTABLISH", "A10", "A20", 0);
+			Create(m_manager, "ESTABLISH", "A10", "A30", 0);
+			FirstFreeNumbersCollectionType numbers = new FirstFreeNumbersCollectionType();
+			foreach (string firstFreeNumber in new[] { "1", "99" })
+			{
+				FirstFreeNumbersNodeType node = new FirstFreeNumbersNodeType();
+				node.setFirstFreeNumber(firstFreeNumber);
+				numbers.addFirstFreeNumbersNodeType(node);
+			}
+			FirstFreeNumbersType firstFreeNumbers = new FirstFreeNumbersType();
+			firstFreeNumbers.setFirstFreeNumbersCollectionType(numbers);
+			updateRelationshipEstablishedRequestActivityRelationships data = new updateRelationshipEstablishedRequestActivityRelationships();
+			data.setProject("ESTABLISH");
+			data.setPlan("PLAN1");
+			data.setFirstFreeNumbersType(firstFreeNumbers);
+			updateRelationshipEstablishedRequestDataArea dataArea = new updateRelationshipEstablishedRequestDataArea();
+			dataArea.setUpdateRelationshipEstablishedRequestActivityRelationships(data);
+			updateRelationshipEstablishedRequestType request = new updateRelationshipEstablishedRequestType();
+			request.setUpdateRelationshipEstablishedRequestDataArea(dataArea);
+
+			updateRelationshipEstablishedResponseType answered = m_manager.updateRelationshipEstablished(request).getUpdateRelationshipEstablishedResponseType();
+
+			Assert.Equal(1, answered.getUpdateRelationshipEstablishedResponseDataArea().sizeUpdateRelationshipEstablishedResponseActivityRelationships());
+			Assert.Contains("99", answered.getUpdateRelationshipEstablishedResponseInformationArea().getMessageAt(0).getMessageText());
+			Assert.Equal("yes", Show(m_manager, "ESTABLISH", "1").getShowResponseType().getShowResponseDataArea().getShowResponseActivityRelationships().getRelationshipEstablished());
+			Assert.Equal(new[] { "1" }, FirstFreeNumbers(GetActivityRelationships("ESTABLISH", "A10", "yes").getActivityRelationshipDetailsType()));
 		}
 	}
 }
