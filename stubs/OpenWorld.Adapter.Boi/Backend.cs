@@ -29,8 +29,7 @@ namespace OpenWorld.Adapter.Boi
 
 		private readonly List<XElement> m_records = new List<XElement>();
 		private readonly Dictionary<string, XElement> m_references = new Dictionary<string, XElement>();
-		private readonly Dictionary<long, List<XElement>> m_pages = new Dictionary<long, List<XElement>>();
-		private readonly Dictionary<long, long> m_pageSizes = new Dictionary<long, long>();
+		private readonly Dictionary<long, (List<XElement> rest, long size)> m_pages = new Dictionary<long, (List<XElement> rest, long size)>();
 		private readonly Dictionary<string, XElement> m_publishing = new Dictionary<string, XElement>();
 		private long m_lastId;
 
@@ -144,9 +143,10 @@ namespace OpenWorld.Adapter.Boi
 
 		private static void required(string project, string plan, XElement fields)
 		{
-			foreach (KeyValuePair<string, string> field in new Dictionary<string, string> { { "project", project }, { "plan", plan }, { "predecessorActivity", value(fields, "predecessorActivity") }, { "successorActivity", value(fields, "successorActivity") } })
-				if (string.IsNullOrEmpty(field.Value))
-					throw new BackendException(field.Key + " is required");
+			(string name, string value)[] needed = { ("project", project), ("plan", plan), ("predecessorActivity", value(fields, "predecessorActivity")), ("successorActivity", value(fields, "successorActivity")) };
+			foreach ((string name, string value) field in needed)
+				if (string.IsNullOrEmpty(field.value))
+					throw new BackendException(field.name + " is required");
 		}
 
 		/// <summary>
@@ -243,17 +243,15 @@ namespace OpenWorld.Adapter.Boi
 			if (size <= 0 || elements.Count <= size)
 				return elements;
 			id = ++m_lastId;
-			m_pages[id] = elements.Skip((int)size).ToList();
-			m_pageSizes[id] = size;
+			m_pages[id] = (elements.Skip((int)size).ToList(), size);
 			return elements.Take((int)size).ToList();
 		}
 
 		private List<XElement> nextPage(string idText, out long id)
 		{
-			long previous = long.Parse(idText, CultureInfo.InvariantCulture);
-			if (!m_pages.Remove(previous, out List<XElement> rest))
+			if (!m_pages.Remove(long.Parse(idText, CultureInfo.InvariantCulture), out (List<XElement> rest, long size) next))
 				throw new BackendException("unknown id " + idText);
-			return page(rest, m_pageSizes[previous], out id);
+			return page(next.rest, next.size, out id);
 		}
 
 		private XElement create(XElement request)

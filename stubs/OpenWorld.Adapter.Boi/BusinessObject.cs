@@ -29,7 +29,6 @@ namespace OpenWorld.Adapter.Boi
 
 		private class TypeInfo
 		{
-			public string tag;
 			public int memberCount;
 			public int vectorCount;
 			public Type[] typeElements = new Type[0];
@@ -89,9 +88,12 @@ namespace OpenWorld.Adapter.Boi
 			return registered(typeName);
 		}
 
+		/// <summary>
+		/// The tag and class names serve the runtime's factory methods, which src/ does not call;
+		/// tags are read and written through registerTagName and the call's parameter names.
+		/// </summary>
 		public static void setNames(Type type, string[] names)
 		{
-			registered(type.AssemblyQualifiedName).tag = names[0];
 		}
 
 		public static void setNames(Type type, string tagName, string className)

@@ -241,6 +241,26 @@ namespace ActivityRelationships.Tests
 		}
 
 		[Fact]
+		public void CreateOfAUsedKeyOrWithoutSuccessorAnswersAnError()
+		{
+			Create(m_manager, "CREATE-ERRORS", "A10", "A20", 0);
+			CreateRequestActivityRelationships relationship = new CreateRequestActivityRelationships();
+			relationship.setProject("CREATE-ERRORS");
+			relationship.setPlan("PLAN1");
+			relationship.setFirstFreeNumber("1");
+			relationship.setPredecessorActivity("A20");
+			CreateRequestType request = new CreateRequestType();
+			request.setCreateRequestDataArea(new CreateRequestDataArea());
+			request.getCreateRequestDataArea().setCreateRequestActivityRelationships(relationship);
+
+			Assert.Contains("successorActivity", m_manager.Create(request).getMessageType().getMessageText());
+			relationship.setSuccessorActivity("A30");
+			CreateReturn created = m_manager.Create(request);
+			Assert.Equal("error", created.getMessageType().getMessageType());
+			Assert.Null(created.getCreateResponseType());
+		}
+
+		[Fact]
 		public void ShowAnswersTheStoredRelationship()
 		{
 			Create(m_manager, "SHOW", "A10", "A20", 2.5);
