@@ -52,7 +52,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         /// </summary>
         public string getFirstFreeNumber()
         {
-            return((string)getPrimalMember(TypeCode.String, m_firstFreeNumber, (string)null, true));
+            return((string)getPrimalMember(TypeCode.String, m_firstFreeNumber, null, true));
         }
 
         public bool hasFirstFreeNumber()
@@ -68,7 +68,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public string getPlan()
         {
-            return((string)getPrimalMember(TypeCode.String, m_plan, (string)null, true));
+            return((string)getPrimalMember(TypeCode.String, m_plan, null, true));
         }
 
         public bool hasPlan()
@@ -83,7 +83,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public string getProject()
         {
-            return((string)getPrimalMember(TypeCode.String, m_project, (string)null, true));
+            return((string)getPrimalMember(TypeCode.String, m_project, null, true));
         }
 
         public bool hasProject()

@@ -43,7 +43,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         /// </summary>
         public string getReferenceID()
         {
-            return((string)getPrimalMember(TypeCode.String, m_referenceID, (string)null, true));
+            return((string)getPrimalMember(TypeCode.String, m_referenceID, null, true));
         }
 
         public bool hasReferenceID()

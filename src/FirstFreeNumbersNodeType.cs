@@ -44,7 +44,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
     {
       // The null argument is the fallback value, so callers receive null when no firstFreeNumber
       // value is set.
-      return (string)getPrimalMember(System.TypeCode.String, m_firstFreeNumber, (string)null, true);
+      return (string)getPrimalMember(System.TypeCode.String, m_firstFreeNumber, null, true);
     }
 
     /// <summary>

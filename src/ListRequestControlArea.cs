@@ -110,7 +110,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     /// Held as a string, not a bool, so whatever text the caller sets is sent unchanged.
     /// </summary>
     public string getSuppressDefaultLanguageBehavior() {
-      return(string) getPrimalMember(TypeCode.String, m_suppressDefaultLanguageBehavior, (string)null, true);
+      return(string) getPrimalMember(TypeCode.String, m_suppressDefaultLanguageBehavior, null, true);
     }
     
     public bool hasSuppressDefaultLanguageBehavior() {
@@ -126,7 +126,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     /// null default passed here.
     /// </summary>
     public long getMaxNumberOfObjects() {
-      return(long) getPrimalMember(TypeCode.Int64, m_maxNumberOfObjects, (string)null, true);
+      return(long) getPrimalMember(TypeCode.Int64, m_maxNumberOfObjects, null, true);
     }
     
     public bool hasMaxNumberOfObjects() {
@@ -142,7 +142,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     /// continues that result set.
     /// </summary>
     public long getIteratorID() {
-      return(long) getPrimalMember(TypeCode.Int64, m_iteratorID, (string)null, true);
+      return(long) getPrimalMember(TypeCode.Int64, m_iteratorID, null, true);
     }
     
     public bool hasIteratorID() {
@@ -154,7 +154,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     }
 
     public long getIteratorFetchSize() {
-      return(long) getPrimalMember(TypeCode.Int64, m_iteratorFetchSize, (string)null, true);
+      return(long) getPrimalMember(TypeCode.Int64, m_iteratorFetchSize, null, true);
     }
     
     public bool hasIteratorFetchSize() {

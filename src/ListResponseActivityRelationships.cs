@@ -47,7 +47,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
       
     // process service methods 
     public string getFirstFreeNumber() {
-      return(string) getPrimalMember(TypeCode.String, m_firstFreeNumber, (string)null, true);
+      return(string) getPrimalMember(TypeCode.String, m_firstFreeNumber, null, true);
     }
     
     public bool hasFirstFreeNumber() {
@@ -59,7 +59,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     }
 
     public string getPlan() {
-      return(string) getPrimalMember(TypeCode.String, m_plan, (string)null, true);
+      return(string) getPrimalMember(TypeCode.String, m_plan, null, true);
     }
     
     public bool hasPlan() {
@@ -71,7 +71,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     }
 
     public string getProject() {
-      return(string) getPrimalMember(TypeCode.String, m_project, (string)null, true);
+      return(string) getPrimalMember(TypeCode.String, m_project, null, true);
     }
     
     public bool hasProject() {
@@ -86,7 +86,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     /// Kept as a string rather than a date or bool, so parsing is left to the caller.
     /// </summary>
     public string getRelationshipEstablished() {
-      return(string) getPrimalMember(TypeCode.String, m_relationshipEstablished, (string)null, true);
+      return(string) getPrimalMember(TypeCode.String, m_relationshipEstablished, null, true);
     }
     
     public bool hasRelationshipEstablished() {
@@ -98,7 +98,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     }
 
     public string getRelationshipType() {
-      return(string) getPrimalMember(TypeCode.String, m_relationshipType, (string)null, true);
+      return(string) getPrimalMember(TypeCode.String, m_relationshipType, null, true);
     }
     
     public bool hasRelationshipType() {
@@ -114,7 +114,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     /// negative as well as positive.
     /// </summary>
     public double getLeadLag() {
-      return(double) getPrimalMember(TypeCode.Double, m_leadLag, (string)null, true);
+      return(double) getPrimalMember(TypeCode.Double, m_leadLag, null, true);
     }
     
     public bool hasLeadLag() {
@@ -130,7 +130,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     /// only by value.
     /// </summary>
     public string getPredecessorActivity() {
-      return(string) getPrimalMember(TypeCode.String, m_predecessorActivity, (string)null, true);
+      return(string) getPrimalMember(TypeCode.String, m_predecessorActivity, null, true);
     }
     
     public bool hasPredecessorActivity() {
@@ -142,7 +142,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     }
 
     public string getSuccessorActivity() {
-      return(string) getPrimalMember(TypeCode.String, m_successorActivity, (string)null, true);
+      return(string) getPrimalMember(TypeCode.String, m_successorActivity, null, true);
     }
     
     public bool hasSuccessorActivity() {

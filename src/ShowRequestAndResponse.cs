@@ -97,7 +97,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         /// </summary>
         public void setSelectionType(SelectionType p_SelectionType)
         {
-            setMemberBusinessElement(m_SelectionType, (BusinessObject)p_SelectionType);
+            setMemberBusinessElement(m_SelectionType, p_SelectionType);
         }
 
         public FilterType getFilterType()
@@ -116,7 +116,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public void setFilterType(FilterType p_FilterType)
         {
-            setMemberBusinessElement(m_FilterType, (BusinessObject)p_FilterType);
+            setMemberBusinessElement(m_FilterType, p_FilterType);
         }
 
         public ShowRequestApplicationControlData getShowRequestApplicationControlData()
@@ -135,7 +135,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public void setShowRequestApplicationControlData(ShowRequestApplicationControlData p_ShowRequestApplicationControlData)
         {
-            setMemberBusinessElement(m_ShowRequestApplicationControlData, (BusinessObject)p_ShowRequestApplicationControlData);
+            setMemberBusinessElement(m_ShowRequestApplicationControlData, p_ShowRequestApplicationControlData);
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         /// </summary>
         public String getSuppressDefaultLanguageBehavior()
         {
-            return (String)getPrimalMember(System.TypeCode.String, m_suppressDefaultLanguageBehavior, (String)null, true);
+            return (String)getPrimalMember(System.TypeCode.String, m_suppressDefaultLanguageBehavior, null, true);
         }
 
         public Boolean hasSuppressDefaultLanguageBehavior()
@@ -159,7 +159,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public String getCreateRef()
         {
-            return (String)getPrimalMember(System.TypeCode.String, m_createRef, (String)null, true);
+            return (String)getPrimalMember(System.TypeCode.String, m_createRef, null, true);
         }
 
         public Boolean hasCreateRef()
@@ -325,7 +325,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public void setShowRequestActivityRelationships(ShowRequestActivityRelationships p_ShowRequestActivityRelationships)
         {
-            setMemberBusinessElement(m_ShowRequestActivityRelationships, (BusinessObject)p_ShowRequestActivityRelationships);
+            setMemberBusinessElement(m_ShowRequestActivityRelationships, p_ShowRequestActivityRelationships);
         }
 
         public static new Type initializeClass()
@@ -393,7 +393,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public void setShowRequestControlArea(ShowRequestControlArea p_ShowRequestControlArea)
         {
-            setMemberBusinessElement(m_ShowRequestControlArea, (BusinessObject)p_ShowRequestControlArea);
+            setMemberBusinessElement(m_ShowRequestControlArea, p_ShowRequestControlArea);
         }
 
         public ShowRequestDataArea getShowRequestDataArea()
@@ -412,7 +412,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public void setShowRequestDataArea(ShowRequestDataArea p_ShowRequestDataArea)
         {
-            setMemberBusinessElement(m_ShowRequestDataArea, (BusinessObject)p_ShowRequestDataArea);
+            setMemberBusinessElement(m_ShowRequestDataArea, p_ShowRequestDataArea);
         }
 
         public static new Type initializeClass()
@@ -477,7 +477,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         /// </summary>
         public String getFirstFreeNumber()
         {
-            return (String)getPrimalMember(System.TypeCode.String, m_firstFreeNumber, (String)null, true);
+            return (String)getPrimalMember(System.TypeCode.String, m_firstFreeNumber, null, true);
         }
 
         public Boolean hasFirstFreeNumber()
@@ -492,7 +492,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public String getPlan()
         {
-            return (String)getPrimalMember(System.TypeCode.String, m_plan, (String)null, true);
+            return (String)getPrimalMember(System.TypeCode.String, m_plan, null, true);
         }
 
         public Boolean hasPlan()
@@ -507,7 +507,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public String getProject()
         {
-            return (String)getPrimalMember(System.TypeCode.String, m_project, (String)null, true);
+            return (String)getPrimalMember(System.TypeCode.String, m_project, null, true);
         }
 
         public Boolean hasProject()
@@ -525,7 +525,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         /// </summary>
         public String getRelationshipEstablished()
         {
-            return (String)getPrimalMember(System.TypeCode.String, m_relationshipEstablished, (String)null, true);
+            return (String)getPrimalMember(System.TypeCode.String, m_relationshipEstablished, null, true);
         }
 
         public Boolean hasRelationshipEstablished()
@@ -540,7 +540,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public String getRelationshipType()
         {
-            return (String)getPrimalMember(System.TypeCode.String, m_relationshipType, (String)null, true);
+            return (String)getPrimalMember(System.TypeCode.String, m_relationshipType, null, true);
         }
 
         public Boolean hasRelationshipType()
@@ -560,7 +560,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         public Double getLeadLag()
         {
             // A String-typed null is passed as the default even though the member is a Double.
-            return (Double)getPrimalMember(System.TypeCode.Double, m_leadLag, (String)null, true);
+            return (Double)getPrimalMember(System.TypeCode.Double, m_leadLag, null, true);
         }
 
         public Boolean hasLeadLag()
@@ -575,7 +575,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public String getPredecessorActivity()
         {
-            return (String)getPrimalMember(System.TypeCode.String, m_predecessorActivity, (String)null, true);
+            return (String)getPrimalMember(System.TypeCode.String, m_predecessorActivity, null, true);
         }
 
         public Boolean hasPredecessorActivity()
@@ -590,7 +590,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public String getSuccessorActivity()
         {
-            return (String)getPrimalMember(System.TypeCode.String, m_successorActivity, (String)null, true);
+            return (String)getPrimalMember(System.TypeCode.String, m_successorActivity, null, true);
         }
 
         public Boolean hasSuccessorActivity()
@@ -687,7 +687,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public String getReferenceID()
         {
-            return (String)getPrimalMember(System.TypeCode.String, m_referenceID, (String)null, true);
+            return (String)getPrimalMember(System.TypeCode.String, m_referenceID, null, true);
         }
 
         public Boolean hasReferenceID()
@@ -763,7 +763,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public void setShowResponseActivityRelationships(ShowResponseActivityRelationships p_ShowResponseActivityRelationships)
         {
-            setMemberBusinessElement(m_ShowResponseActivityRelationships, (BusinessObject)p_ShowResponseActivityRelationships);
+            setMemberBusinessElement(m_ShowResponseActivityRelationships, p_ShowResponseActivityRelationships);
         }
 
         public static new Type initializeClass()

@@ -52,7 +52,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
     public string getProject()
     {
       // Returns null when no project value is set.
-      return (string)getPrimalMember(System.TypeCode.String, m_project, (string)null, true);
+      return (string)getPrimalMember(System.TypeCode.String, m_project, null, true);
     }
 
     /// <summary>
@@ -77,7 +77,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
     public string getPlan()
     {
       // Returns null when no plan value is set.
-      return (string)getPrimalMember(System.TypeCode.String, m_plan, (string)null, true);
+      return (string)getPrimalMember(System.TypeCode.String, m_plan, null, true);
     }
 
     /// <summary>

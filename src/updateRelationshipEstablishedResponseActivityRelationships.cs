@@ -42,7 +42,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		{
 			// Returns null when no plan has been set, so callers must check for null or call
 			// hasPlan first.
-			return (string) getPrimalMember(TypeCode.String, m_plan, (string) null, true);
+			return (string) getPrimalMember(TypeCode.String, m_plan, null, true);
 		}
 		public bool hasPlan()
 		{
@@ -54,7 +54,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		}
 		public string getProject()
 		{
-			return (string) getPrimalMember(TypeCode.String, m_project, (string) null, true);
+			return (string) getPrimalMember(TypeCode.String, m_project, null, true);
 		}
 		public bool hasProject()
 		{

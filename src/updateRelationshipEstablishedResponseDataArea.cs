@@ -56,17 +56,17 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public void addUpdateRelationshipEstablishedResponseActivityRelationships(updateRelationshipEstablishedResponseActivityRelationships p_updateRelationshipEstablishedResponseActivityRelationships)
 		{
 			// Appends to the end of the list, so entries keep the order they were added in.
-			addMemberBusinessElement(m_updateRelationshipEstablishedResponseActivityRelationships, (BusinessObject) p_updateRelationshipEstablishedResponseActivityRelationships, v_updateRelationshipEstablishedResponseActivityRelationships);
+			addMemberBusinessElement(m_updateRelationshipEstablishedResponseActivityRelationships, p_updateRelationshipEstablishedResponseActivityRelationships, v_updateRelationshipEstablishedResponseActivityRelationships);
 		}
 		public void setUpdateRelationshipEstablishedResponseActivityRelationshipsAt(updateRelationshipEstablishedResponseActivityRelationships p_updateRelationshipEstablishedResponseActivityRelationships, int index)
 		{
 			// Replaces the entry at index; the index has to point at an entry that already exists.
-			setMemberBusinessElementAt(m_updateRelationshipEstablishedResponseActivityRelationships, (BusinessObject) p_updateRelationshipEstablishedResponseActivityRelationships, v_updateRelationshipEstablishedResponseActivityRelationships, index);
+			setMemberBusinessElementAt(m_updateRelationshipEstablishedResponseActivityRelationships, p_updateRelationshipEstablishedResponseActivityRelationships, v_updateRelationshipEstablishedResponseActivityRelationships, index);
 		}
 		public void insertUpdateRelationshipEstablishedResponseActivityRelationshipsAt(updateRelationshipEstablishedResponseActivityRelationships p_updateRelationshipEstablishedResponseActivityRelationships, int index)
 		{
 			// Moves the entry at index and everything after it one place toward the end.
-			insertMemberBusinessElementAt(m_updateRelationshipEstablishedResponseActivityRelationships, (BusinessObject) p_updateRelationshipEstablishedResponseActivityRelationships, v_updateRelationshipEstablishedResponseActivityRelationships, index);
+			insertMemberBusinessElementAt(m_updateRelationshipEstablishedResponseActivityRelationships, p_updateRelationshipEstablishedResponseActivityRelationships, v_updateRelationshipEstablishedResponseActivityRelationships, index);
 		}
 		public void removeAllUpdateRelationshipEstablishedResponseActivityRelationships()
 		{
@@ -80,7 +80,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public bool removeUpdateRelationshipEstablishedResponseActivityRelationships(updateRelationshipEstablishedResponseActivityRelationships p_updateRelationshipEstablishedResponseActivityRelationships)
 		{
 			// The result tells whether a matching entry was found and removed.
-			return removeMemberBusinessElement(m_updateRelationshipEstablishedResponseActivityRelationships, (BusinessObject) p_updateRelationshipEstablishedResponseActivityRelationships, v_updateRelationshipEstablishedResponseActivityRelationships, "v_updateRelationshipEstablishedResponseActivityRelationships");
+			return removeMemberBusinessElement(m_updateRelationshipEstablishedResponseActivityRelationships, p_updateRelationshipEstablishedResponseActivityRelationships, v_updateRelationshipEstablishedResponseActivityRelationships, "v_updateRelationshipEstablishedResponseActivityRelationships");
 		}
 
 		//Utilities

@@ -51,16 +51,16 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		}
 		public void addMessage(Message p_Message)
 		{
-			addMemberBusinessElement(m_Message, (BusinessObject) p_Message, v_Message);
+			addMemberBusinessElement(m_Message, p_Message, v_Message);
 		}
 		public void setMessageAt(Message p_Message, int index)
 		{
 			// Replaces the entry at index; the index has to point at an entry that already exists.
-			setMemberBusinessElementAt(m_Message, (BusinessObject) p_Message, v_Message, index);
+			setMemberBusinessElementAt(m_Message, p_Message, v_Message, index);
 		}
 		public void insertMessageAt(Message p_Message, int index)
 		{
-			insertMemberBusinessElementAt(m_Message, (BusinessObject) p_Message, v_Message, index);
+			insertMemberBusinessElementAt(m_Message, p_Message, v_Message, index);
 		}
 		public void removeAllMessage()
 		{
@@ -73,7 +73,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		}
 		public bool removeMessage(Message p_Message)
 		{
-			return removeMemberBusinessElement(m_Message, (BusinessObject) p_Message, v_Message, "v_Message");
+			return removeMemberBusinessElement(m_Message, p_Message, v_Message, "v_Message");
 		}
 
 		//Utilities

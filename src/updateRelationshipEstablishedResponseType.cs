@@ -55,7 +55,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public void setUpdateRelationshipEstablishedResponseDataArea(updateRelationshipEstablishedResponseDataArea p_updateRelationshipEstablishedResponseDataArea)
 		{
 			// Stores one nested element and replaces any DataArea already set.
-			setMemberBusinessElement(m_updateRelationshipEstablishedResponseDataArea, (BusinessObject) p_updateRelationshipEstablishedResponseDataArea);
+			setMemberBusinessElement(m_updateRelationshipEstablishedResponseDataArea, p_updateRelationshipEstablishedResponseDataArea);
 		}
 		public updateRelationshipEstablishedResponseInformationArea getUpdateRelationshipEstablishedResponseInformationArea()
 		{
@@ -69,7 +69,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		}
 		public void setUpdateRelationshipEstablishedResponseInformationArea(updateRelationshipEstablishedResponseInformationArea p_updateRelationshipEstablishedResponseInformationArea)
 		{
-			setMemberBusinessElement(m_updateRelationshipEstablishedResponseInformationArea, (BusinessObject) p_updateRelationshipEstablishedResponseInformationArea);
+			setMemberBusinessElement(m_updateRelationshipEstablishedResponseInformationArea, p_updateRelationshipEstablishedResponseInformationArea);
 		}
 
 		//Utilities

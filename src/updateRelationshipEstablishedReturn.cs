@@ -52,7 +52,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		}
 		public void setUpdateRelationshipEstablishedResponseType(updateRelationshipEstablishedResponseType p_updateRelationshipEstablishedResponseType)
 		{
-			setMemberBusinessElement(m_updateRelationshipEstablishedResponseType, (BusinessObject) p_updateRelationshipEstablishedResponseType);
+			setMemberBusinessElement(m_updateRelationshipEstablishedResponseType, p_updateRelationshipEstablishedResponseType);
 		}
 		public MessageType getMessageType()
 		{
@@ -66,7 +66,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		}
 		public void setMessageType(MessageType p_MessageType)
 		{
-			setMemberBusinessElement(m_MessageType, (BusinessObject) p_MessageType);
+			setMemberBusinessElement(m_MessageType, p_MessageType);
 		}
 
 		//Utilities
