@@ -140,8 +140,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public string getFirstFreeNumber()
 		{
 
-			object data = getPrimalMember(global::System.TypeCode.String,  m_firstFreeNumber, null, true);
-			return (string)data;
+			return (string)getPrimalMember(global::System.TypeCode.String,  m_firstFreeNumber, null, true);
 		}
 		public System.Boolean hasFirstFreeNumber() 
 		{
@@ -158,8 +157,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public string getPlan()
 		{
 
-			object data = getPrimalMember(global::System.TypeCode.String,  m_plan, null, true);
-			return (string)data;
+			return (string)getPrimalMember(global::System.TypeCode.String,  m_plan, null, true);
 		}
 		public System.Boolean hasPlan() 
 		{
@@ -175,8 +173,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public string getProject()
 		{
 
-			object data = getPrimalMember(global::System.TypeCode.String,  m_project, null, true);
-			return (string)data;
+			return (string)getPrimalMember(global::System.TypeCode.String,  m_project, null, true);
 		}
 		public System.Boolean hasProject() 
 		{
@@ -192,8 +189,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public string getRelationshipEstablished()
 		{
 
-			object data = getPrimalMember(global::System.TypeCode.String,  m_relationshipEstablished, null, true);
-			return (string)data;
+			return (string)getPrimalMember(global::System.TypeCode.String,  m_relationshipEstablished, null, true);
 		}
 		public System.Boolean hasRelationshipEstablished() 
 		{
@@ -209,8 +205,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public string getRelationshipType()
 		{
 
-			object data = getPrimalMember(global::System.TypeCode.String,  m_relationshipType, null, true);
-			return (string)data;
+			return (string)getPrimalMember(global::System.TypeCode.String,  m_relationshipType, null, true);
 		}
 		public System.Boolean hasRelationshipType() 
 		{
@@ -230,8 +225,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public double getLeadLag()
 		{
 
-			object data = getPrimalMember(global::System.TypeCode.Double,  m_leadLag, null, true);
-			return (double)data;
+			return (double)getPrimalMember(global::System.TypeCode.Double,  m_leadLag, null, true);
 		}
 		public System.Boolean hasLeadLag() 
 		{
@@ -251,8 +245,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public string getPredecessorActivity()
 		{
 
-			object data = getPrimalMember(global::System.TypeCode.String,  m_predecessorActivity, null, true);
-			return (string)data;
+			return (string)getPrimalMember(global::System.TypeCode.String,  m_predecessorActivity, null, true);
 		}
 		public System.Boolean hasPredecessorActivity() 
 		{
@@ -268,8 +261,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public string getSuccessorActivity()
 		{
 
-			object data = getPrimalMember(global::System.TypeCode.String,  m_successorActivity, null, true);
-			return (string)data;
+			return (string)getPrimalMember(global::System.TypeCode.String,  m_successorActivity, null, true);
 		}
 		public System.Boolean hasSuccessorActivity() 
 		{

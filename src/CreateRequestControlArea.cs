@@ -133,8 +133,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public string getProcessingScope()
 		{
 
-			object data = getPrimalMember(global::System.TypeCode.String,  m_processingScope, null, true);
-			return (string)data;
+			return (string)getPrimalMember(global::System.TypeCode.String,  m_processingScope, null, true);
 		}
 		public System.Boolean hasProcessingScope() 
 		{

@@ -135,8 +135,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public string getFirstFreeNumber()
 		{
 
-			object data = getPrimalMember(global::System.TypeCode.String,  m_firstFreeNumber, null, true);
-			return (string)data;
+			return (string)getPrimalMember(global::System.TypeCode.String,  m_firstFreeNumber, null, true);
 		}
 		public System.Boolean hasFirstFreeNumber() 
 		{
@@ -152,8 +151,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public string getPlan()
 		{
 
-			object data = getPrimalMember(global::System.TypeCode.String,  m_plan, null, true);
-			return (string)data;
+			return (string)getPrimalMember(global::System.TypeCode.String,  m_plan, null, true);
 		}
 		public System.Boolean hasPlan() 
 		{
@@ -169,8 +167,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public string getProject()
 		{
 
-			object data = getPrimalMember(global::System.TypeCode.String,  m_project, null, true);
-			return (string)data;
+			return (string)getPrimalMember(global::System.TypeCode.String,  m_project, null, true);
 		}
 		public System.Boolean hasProject() 
 		{
@@ -186,8 +183,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public string getRelationshipEstablished()
 		{
 
-			object data = getPrimalMember(global::System.TypeCode.String,  m_relationshipEstablished, null, true);
-			return (string)data;
+			return (string)getPrimalMember(global::System.TypeCode.String,  m_relationshipEstablished, null, true);
 		}
 		public System.Boolean hasRelationshipEstablished() 
 		{
@@ -203,8 +199,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public string getRelationshipType()
 		{
 
-			object data = getPrimalMember(global::System.TypeCode.String,  m_relationshipType, null, true);
-			return (string)data;
+			return (string)getPrimalMember(global::System.TypeCode.String,  m_relationshipType, null, true);
 		}
 		public System.Boolean hasRelationshipType() 
 		{
@@ -223,8 +218,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public double getLeadLag()
 		{
 
-			object data = getPrimalMember(global::System.TypeCode.Double,  m_leadLag, null, true);
-			return (double)data;
+			return (double)getPrimalMember(global::System.TypeCode.Double,  m_leadLag, null, true);
 		}
 		public System.Boolean hasLeadLag() 
 		{
@@ -243,8 +237,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public string getPredecessorActivity()
 		{
 
-			object data = getPrimalMember(global::System.TypeCode.String,  m_predecessorActivity, null, true);
-			return (string)data;
+			return (string)getPrimalMember(global::System.TypeCode.String,  m_predecessorActivity, null, true);
 		}
 		public System.Boolean hasPredecessorActivity() 
 		{
@@ -260,8 +253,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public string getSuccessorActivity()
 		{
 
-			object data = getPrimalMember(global::System.TypeCode.String,  m_successorActivity, null, true);
-			return (string)data;
+			return (string)getPrimalMember(global::System.TypeCode.String,  m_successorActivity, null, true);
 		}
 		public System.Boolean hasSuccessorActivity() 
 		{

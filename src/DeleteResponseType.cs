@@ -102,8 +102,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             // Touching the child class here runs its static constructor first, so its type name is
             // set before it is recorded as a dependency.
             s_typeElements[0] = DeleteResponseInformationArea.initializeClass();
-      System.Type newType = System.Type.GetType(_TYPE_NAME);
-      BusinessObject.setNames(newType, new string[]{_TAG_NAME,
+      BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME,
         "DeleteResponseType"});
 
       BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements );

@@ -123,8 +123,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             // Order must match c_DeleteResponseType = 0 and c_MessageType = 1.
             s_typeElements[0] = DeleteResponseType.initializeClass();
             s_typeElements[1] = MessageType.initializeClass();
-      System.Type newType = System.Type.GetType(_TYPE_NAME);
-      BusinessObject.setNames(newType, new string[]{_TAG_NAME,
+      BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME,
         "DeleteReturn"});
 
       BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements );

@@ -59,8 +59,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
       // Allocating a zero-length array keeps setDependencies and initializeTypeInfo receiving a
       // non-null array.
       s_typeElements = new System.Type[s_typeCount];
-      System.Type newType = System.Type.GetType(_TYPE_NAME);
-      BusinessObject.setNames(newType, new string[]{_TAG_NAME,
+      BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME,
         "EmptyValueType"});
 
       BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements );

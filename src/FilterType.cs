@@ -123,8 +123,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             // 1.
             s_typeElements[0] = LogicalExpressionType.initializeClass();
             s_typeElements[1] = ComparisonExpressionType.initializeClass();
-      System.Type newType = System.Type.GetType(_TYPE_NAME);
-      BusinessObject.setNames(newType, new string[]{_TAG_NAME,
+      BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME,
         "FilterType"});
 
       BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements );

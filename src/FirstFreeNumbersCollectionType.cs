@@ -122,8 +122,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
       s_typeElements = new System.Type[s_typeCount];
             s_typeElements[0] = FirstFreeNumbersNodeType.initializeClass();
-      System.Type newType = System.Type.GetType(_TYPE_NAME);
-      BusinessObject.setNames(newType, new string[]{_TAG_NAME,
+      BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME,
         "FirstFreeNumbersCollectionType"});
 
       BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements );

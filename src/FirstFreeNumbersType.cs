@@ -91,8 +91,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             // Loads the collection class first, so its static registration has run before this
             // type records it as a dependency.
             s_typeElements[0] = FirstFreeNumbersCollectionType.initializeClass();
-      System.Type newType = System.Type.GetType(_TYPE_NAME);
-      BusinessObject.setNames(newType, new string[]{_TAG_NAME,
+      BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME,
         "FirstFreeNumbersType"});
 
       BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements );

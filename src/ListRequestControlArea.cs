@@ -221,8 +221,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
       s_typeElements[1] = FilterType.initializeClass();
       s_typeElements[2] = ListRequestApplicationControlData.initializeClass();
       
-      Type type = Type.GetType(_TYPE_NAME);
-      setNames(type, new string[] {
+      setNames(Type.GetType(_TYPE_NAME), new string[] {
         _TAG_NAME, 
         "ListRequestControlArea"
       });

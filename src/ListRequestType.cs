@@ -60,8 +60,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     static ListRequestType() {
       s_typeElements[0] = ListRequestControlArea.initializeClass();
       
-      Type type = Type.GetType(_TYPE_NAME);
-      setNames(type, new string[] {
+      setNames(Type.GetType(_TYPE_NAME), new string[] {
         _TAG_NAME, 
         "ListRequestType"
       });

@@ -162,8 +162,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     /// </summary>
     static ListResponseActivityRelationships() {
       
-      Type type = Type.GetType(_TYPE_NAME);
-      setNames(type, new string[] {
+      setNames(Type.GetType(_TYPE_NAME), new string[] {
         _TAG_NAME, 
         "ListResponseActivityRelationships"
       });

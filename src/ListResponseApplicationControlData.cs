@@ -34,8 +34,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
 
     static ListResponseApplicationControlData() {
       
-      Type type = Type.GetType(_TYPE_NAME);
-      setNames(type, new string[] {
+      setNames(Type.GetType(_TYPE_NAME), new string[] {
         _TAG_NAME, 
         "ListResponseApplicationControlData"
       });

@@ -141,8 +141,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 			// is registered before this type lists it as a dependency.
 			s_typeElements[0] = ListResponseApplicationControlData.initializeClass();
 			
-			System.Type thisType = System.Type.GetType( _TYPE_NAME );
-			OpenWorld.Adapter.Boi.BusinessObject.setNames ( thisType, _TAG_NAME, "ListResponseControlArea" );
+			OpenWorld.Adapter.Boi.BusinessObject.setNames ( System.Type.GetType( _TYPE_NAME ), _TAG_NAME, "ListResponseControlArea" );
 			OpenWorld.Adapter.Boi.BusinessObject.setDependencies ( System.Type.GetType( _TYPE_NAME ), s_typeElements );
 			// The counts passed here must match the slots registered below: 3 members, 0 repeating
 			// lists.

@@ -116,8 +116,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 			// set.
 			s_typeElements[0] = ListResponseActivityRelationships.initializeClass();
 			
-			System.Type thisType = System.Type.GetType( _TYPE_NAME );
-			OpenWorld.Adapter.Boi.BusinessObject.setNames ( thisType, _TAG_NAME, "ListResponseDataArea" );
+			OpenWorld.Adapter.Boi.BusinessObject.setNames ( System.Type.GetType( _TYPE_NAME ), _TAG_NAME, "ListResponseDataArea" );
 			OpenWorld.Adapter.Boi.BusinessObject.setDependencies ( System.Type.GetType( _TYPE_NAME ), s_typeElements) ;
 			OpenWorld.Adapter.Boi.BusinessObject.initializeTypeInfo ( _TYPE_NAME , _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false );
 			

@@ -109,8 +109,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 			// Message must be initialized before it is named as a dependency below.
 			s_typeElements[0] = Message.initializeClass();
 			
-			System.Type thisType = System.Type.GetType( _TYPE_NAME );
-			OpenWorld.Adapter.Boi.BusinessObject.setNames ( thisType, _TAG_NAME, "ListResponseInformationArea" );
+			OpenWorld.Adapter.Boi.BusinessObject.setNames ( System.Type.GetType( _TYPE_NAME ), _TAG_NAME, "ListResponseInformationArea" );
 			OpenWorld.Adapter.Boi.BusinessObject.setDependencies ( System.Type.GetType( _TYPE_NAME ), s_typeElements);
 			OpenWorld.Adapter.Boi.BusinessObject.initializeTypeInfo ( _TYPE_NAME , _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false  );
 			

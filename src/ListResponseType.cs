@@ -145,10 +145,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 			s_typeElements[1] = ListResponseInformationArea.initializeClass();
 			s_typeElements[2] = ListResponseDataArea.initializeClass();
 			
-			System.Type thisType = System.Type.GetType( _TYPE_NAME );
 			// The tag is ListResponse while the type name is ListResponseType. Both are recorded
 			// so the adapter can map between XML and class.
-			OpenWorld.Adapter.Boi.BusinessObject.setNames ( thisType, _TAG_NAME, "ListResponseType" );
+			OpenWorld.Adapter.Boi.BusinessObject.setNames ( System.Type.GetType( _TYPE_NAME ), _TAG_NAME, "ListResponseType" );
 			OpenWorld.Adapter.Boi.BusinessObject.setDependencies ( System.Type.GetType( _TYPE_NAME ), s_typeElements );
 			OpenWorld.Adapter.Boi.BusinessObject.initializeTypeInfo ( _TYPE_NAME , _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false  );
 			

@@ -189,8 +189,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 			s_typeElements[0] = LogicalExpressionType.initializeClass();
 			s_typeElements[1] = ComparisonExpressionType.initializeClass();
 			
-			System.Type thisType = System.Type.GetType( _TYPE_NAME );
-			OpenWorld.Adapter.Boi.BusinessObject.setNames ( thisType, _TAG_NAME, "LogicalExpressionType" );
+			OpenWorld.Adapter.Boi.BusinessObject.setNames ( System.Type.GetType( _TYPE_NAME ), _TAG_NAME, "LogicalExpressionType" );
 			OpenWorld.Adapter.Boi.BusinessObject.setDependencies ( System.Type.GetType( _TYPE_NAME ), s_typeElements);
 			OpenWorld.Adapter.Boi.BusinessObject.initializeTypeInfo ( _TYPE_NAME , _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false  );
 			

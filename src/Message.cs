@@ -315,10 +315,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 			// type registers its dependencies on it.
 			s_typeElements[0] = MessageDetailsType.initializeClass();
 			s_typeElements[1] = MessageReferenceType.initializeClass();
-			Type tp = Type.GetType(_TYPE_NAME);
 			// Registers both the XML tag and the class name as names for this type; here they
 			// happen to be the same.
-			setNames(tp, new String[]{_TAG_NAME, "Message"});
+			setNames(Type.GetType(_TYPE_NAME), new String[]{_TAG_NAME, "Message"});
 			setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 
 			initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

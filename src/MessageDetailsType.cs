@@ -104,8 +104,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 			// Message and MessageDetailsType refer to each other, so each static constructor calls
 			// the other's initializeClass.
 			s_typeElements[0] = Message.initializeClass();
-			Type tp = Type.GetType(_TYPE_NAME);
-			setNames(tp, new String[]{_TAG_NAME, "MessageDetailsType"});
+			setNames(Type.GetType(_TYPE_NAME), new String[]{_TAG_NAME, "MessageDetailsType"});
 			setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 
 			initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

@@ -94,8 +94,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 			// null.
 			s_typeCount = 0;
 			s_typeElements = new Type[s_typeCount];
-			Type tp = Type.GetType(_TYPE_NAME);
-			setNames(tp, new String[]{_TAG_NAME, "MessageReferenceType"});
+			setNames(Type.GetType(_TYPE_NAME), new String[]{_TAG_NAME, "MessageReferenceType"});
 			setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 
 			initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

@@ -281,8 +281,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 			// registered.
 			s_typeElements[0] = MessageDetailsType.initializeClass();
 			s_typeElements[1] = MessageReferenceType.initializeClass();
-			Type tp = Type.GetType(_TYPE_NAME);
-			setNames(tp, new String[]{_TAG_NAME, "MessageType"});
+			setNames(Type.GetType(_TYPE_NAME), new String[]{_TAG_NAME, "MessageType"});
 			setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 
 			initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

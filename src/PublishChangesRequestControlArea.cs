@@ -147,8 +147,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 			// Runs SelectionType's static constructor so its type is available before this type
 			// declares it as a dependency.
 			s_typeElements[0] = SelectionType.initializeClass();
-			Type tp = Type.GetType(_TYPE_NAME);
-			setNames(tp, new String[]{_TAG_NAME, "PublishChangesRequestControlArea"});
+			setNames(Type.GetType(_TYPE_NAME), new String[]{_TAG_NAME, "PublishChangesRequestControlArea"});
 			setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 
 			initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

@@ -104,8 +104,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
     /// </summary>
     public long getMaxNumberOfObjects()
     {
-      object val = base.getPrimalMember(System.TypeCode.Int64, m_maxNumberOfObjects, null, true);
-      return ((System.Int64)val);
+      return (System.Int64)base.getPrimalMember(System.TypeCode.Int64, m_maxNumberOfObjects, null, true);
     }
 
     public bool hasMaxNumberOfObjects()
@@ -120,8 +119,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
     public string getEventConsumer()
     {
-      object val = base.getPrimalMember(System.TypeCode.String, m_eventConsumer, null, true);
-      return ((System.String)val);
+      return (System.String)base.getPrimalMember(System.TypeCode.String, m_eventConsumer, null, true);
     }
 
     public bool hasEventConsumer()
@@ -140,8 +138,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
     /// </summary>
     public string getEventBatchSize()
     {
-      object val = base.getPrimalMember(System.TypeCode.String, m_eventBatchSize, null, true);
-      return ((System.String)val);
+      return (System.String)base.getPrimalMember(System.TypeCode.String, m_eventBatchSize, null, true);
     }
 
     public bool hasEventBatchSize()
@@ -156,8 +153,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
     public string getDestination()
     {
-      object val = base.getPrimalMember(System.TypeCode.String, m_destination, null, true);
-      return ((System.String)val);
+      return (System.String)base.getPrimalMember(System.TypeCode.String, m_destination, null, true);
     }
 
     public bool hasDestination()
@@ -181,8 +177,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
     public string getLanguageAt(int index)
     {
-      object val = base.getPrimalMemberAt(System.TypeCode.String, v_language, index);
-      return ((System.String)val);
+      return (System.String)base.getPrimalMemberAt(System.TypeCode.String, v_language, index);
     }
 
     public void addLanguage(string p_language)

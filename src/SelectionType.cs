@@ -48,8 +48,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
     /// </summary>
     public string getSelectionAttributeAt(int index)
     {
-      object val = base.getPrimalMemberAt(System.TypeCode.String, v_selectionAttribute, index);
-      return ((System.String)val);
+      return (System.String)base.getPrimalMemberAt(System.TypeCode.String, v_selectionAttribute, index);
     }
 
     public void addSelectionAttribute(string p_selectionAttribute)

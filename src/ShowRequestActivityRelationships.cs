@@ -50,8 +50,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
     /// </summary>
     public string getFirstFreeNumber()
     {
-      object val = base.getPrimalMember(System.TypeCode.String, m_firstFreeNumber, null, true);
-      return ((System.String)val);
+      return (System.String)base.getPrimalMember(System.TypeCode.String, m_firstFreeNumber, null, true);
     }
 
     public bool hasFirstFreeNumber()
@@ -66,8 +65,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
     public string getPlan()
     {
-      object val = base.getPrimalMember(System.TypeCode.String, m_plan, null, true);
-      return ((System.String)val);
+      return (System.String)base.getPrimalMember(System.TypeCode.String, m_plan, null, true);
     }
 
     public bool hasPlan()
@@ -82,8 +80,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
     public string getProject()
     {
-      object val = base.getPrimalMember(System.TypeCode.String, m_project, null, true);
-      return ((System.String)val);
+      return (System.String)base.getPrimalMember(System.TypeCode.String, m_project, null, true);
     }
 
     public bool hasProject()

@@ -121,9 +121,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             s_typeCount = 1;
             s_typeElements = new System.Type[s_typeCount];
             s_typeElements[0] = Message.initializeClass();
-            System.Type classType = System.Type.GetType(_TYPE_NAME);
             BusinessObject.setNames(
-                classType,
+                System.Type.GetType(_TYPE_NAME),
                 new string[] {
                     _TAG_NAME,
                     "ShowResponseInformationArea"});
@@ -277,9 +276,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             s_typeElements[0] = ShowResponseControlArea.initializeClass();
             s_typeElements[1] = ShowResponseInformationArea.initializeClass();
             s_typeElements[2] = ShowResponseDataArea.initializeClass();
-            System.Type classType = System.Type.GetType(_TYPE_NAME);
             BusinessObject.setNames(
-                classType,
+                System.Type.GetType(_TYPE_NAME),
                 new string[] {
                     _TAG_NAME,
                     "ShowResponseType"});
@@ -400,9 +398,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             s_typeElements = new System.Type[s_typeCount];
             s_typeElements[0] = ShowResponseType.initializeClass();
             s_typeElements[1] = MessageType.initializeClass();
-            System.Type classType = System.Type.GetType(_TYPE_NAME);
             BusinessObject.setNames(
-                classType,
+                System.Type.GetType(_TYPE_NAME),
                 new string[] {
                     _TAG_NAME,
                     "ShowReturn"});
@@ -641,9 +638,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             // allocated (empty) since the runtime calls below receive it.
             s_typeCount = 0;
             s_typeElements = new System.Type[s_typeCount];
-            System.Type classType = System.Type.GetType(_TYPE_NAME);
             BusinessObject.setNames(
-                classType,
+                System.Type.GetType(_TYPE_NAME),
                 new string[] {
                     _TAG_NAME,
                     "SpecificFilterNodeType"});
@@ -745,9 +741,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             s_typeCount = 1;
             s_typeElements = new System.Type[s_typeCount];
             s_typeElements[0] = SpecificFilterNodeType.initializeClass();
-            System.Type classType = System.Type.GetType(_TYPE_NAME);
             BusinessObject.setNames(
-                classType,
+                System.Type.GetType(_TYPE_NAME),
                 new string[] {
                     _TAG_NAME,
                     "SpecificFilterType"});
@@ -801,9 +796,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             s_vectorCount = 0;
             s_typeCount = 0;
             s_typeElements = new System.Type[s_typeCount];
-            System.Type classType = System.Type.GetType(_TYPE_NAME);
             BusinessObject.setNames(
-                classType,
+                System.Type.GetType(_TYPE_NAME),
                 new string[] {
                     _TAG_NAME,
                     "UnpublishChangesRequestType"});
@@ -854,9 +848,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             s_vectorCount = 0;
             s_typeCount = 0;
             s_typeElements = new System.Type[s_typeCount];
-            System.Type classType = System.Type.GetType(_TYPE_NAME);
             BusinessObject.setNames(
-                classType,
+                System.Type.GetType(_TYPE_NAME),
                 new string[] {
                     _TAG_NAME,
                     "UnpublishChangesResponseType"});
@@ -965,9 +958,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             s_typeElements = new System.Type[s_typeCount];
             s_typeElements[0] = UnpublishChangesResponseType.initializeClass();
             s_typeElements[1] = MessageType.initializeClass();
-            System.Type classType = System.Type.GetType(_TYPE_NAME);
             BusinessObject.setNames(
-                classType,
+                System.Type.GetType(_TYPE_NAME),
                 new string[] {
                     _TAG_NAME,
                     "UnpublishChangesReturn"});

@@ -183,8 +183,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             // Array order must match the c_ values: Constructor at 0 and SpecificFilter at 1.
             s_typeElements[0] = ConstructorType.initializeClass();
             s_typeElements[1] = SpecificFilterType.initializeClass();
-      System.Type newType = System.Type.GetType(_TYPE_NAME);
-      BusinessObject.setNames(newType, new string[]{_TAG_NAME,
+      BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME,
         "getActivityRelationshipsRequestActivityRelationships"});
 
       BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements );

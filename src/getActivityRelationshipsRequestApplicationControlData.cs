@@ -58,8 +58,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
       s_typeCount = 0;
 
       s_typeElements = new System.Type[s_typeCount];
-      System.Type newType = System.Type.GetType(_TYPE_NAME);
-      BusinessObject.setNames(newType, new string[]{_TAG_NAME,
+      BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME,
         "getActivityRelationshipsRequestApplicationControlData"});
 
       BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements );

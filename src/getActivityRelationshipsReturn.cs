@@ -81,8 +81,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
       s_typeElements[0] = getActivityRelationshipsResponseType.initializeClass();
       s_typeElements[1] = MessageType.initializeClass();
       
-      Type type = Type.GetType(_TYPE_NAME);
-      setNames(type, new string[] {
+      setNames(Type.GetType(_TYPE_NAME), new string[] {
         _TAG_NAME, 
         "getActivityRelationshipsReturn"
       });
