@@ -49,10 +49,10 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         /// </summary>
         public CreateResponseDataArea getCreateResponseDataArea()
         {
-            BusinessObject tmpOBO = getMemberElement(m_CreateResponseDataArea);
+            BusinessObject bo = getMemberElement(m_CreateResponseDataArea);
                    
-            if (tmpOBO != null)
-                return (new CreateResponseDataArea(tmpOBO));
+            if (bo != null)
+                return (new CreateResponseDataArea(bo));
             else
                 return null;
         }
@@ -72,10 +72,10 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         /// </summary>
         public CreateResponseInformationArea getCreateResponseInformationArea()
         {
-            BusinessObject tmpOBO = getMemberElement(m_CreateResponseInformationArea);
+            BusinessObject bo = getMemberElement(m_CreateResponseInformationArea);
                    
-            if (tmpOBO != null)
-                return (new CreateResponseInformationArea(tmpOBO));
+            if (bo != null)
+                return (new CreateResponseInformationArea(bo));
             else
                 return null;
         }

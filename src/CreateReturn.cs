@@ -44,10 +44,10 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public CreateResponseType getCreateResponseType()
         {
-            BusinessObject tmpOBO = getMemberElement(m_CreateResponseType);
+            BusinessObject bo = getMemberElement(m_CreateResponseType);
                    
-            if (tmpOBO != null)
-                return (new CreateResponseType(tmpOBO));
+            if (bo != null)
+                return (new CreateResponseType(bo));
             else
                 return null;
         }
@@ -67,10 +67,10 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         /// </summary>
         public MessageType getMessageType()
         {
-            BusinessObject tmpOBO = getMemberElement(m_MessageType);
+            BusinessObject bo = getMemberElement(m_MessageType);
                    
-            if (tmpOBO != null)
-                return (new MessageType(tmpOBO));
+            if (bo != null)
+                return (new MessageType(bo));
             else
                 return null;
         }

@@ -45,10 +45,10 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         /// </summary>
         public DeleteRefRequestActivityRelationships getDeleteRefRequestActivityRelationships()
         {
-            BusinessObject tmpOBO = getMemberElement(m_DeleteRefRequestActivityRelationships);
+            BusinessObject bo = getMemberElement(m_DeleteRefRequestActivityRelationships);
                    
-            if (tmpOBO != null)
-                return (new DeleteRefRequestActivityRelationships(tmpOBO));
+            if (bo != null)
+                return (new DeleteRefRequestActivityRelationships(bo));
             else
                 return null;
         }

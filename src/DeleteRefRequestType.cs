@@ -48,10 +48,10 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         /// </summary>
         public DeleteRefRequestControlArea getDeleteRefRequestControlArea()
         {
-            BusinessObject tmpOBO = getMemberElement(m_DeleteRefRequestControlArea);
+            BusinessObject bo = getMemberElement(m_DeleteRefRequestControlArea);
                    
-            if (tmpOBO != null)
-                return (new DeleteRefRequestControlArea(tmpOBO));
+            if (bo != null)
+                return (new DeleteRefRequestControlArea(bo));
             else
                 return null;
         }
@@ -71,10 +71,10 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         /// </summary>
         public DeleteRefRequestDataArea getDeleteRefRequestDataArea()
         {
-            BusinessObject tmpOBO = getMemberElement(m_DeleteRefRequestDataArea);
+            BusinessObject bo = getMemberElement(m_DeleteRefRequestDataArea);
                    
-            if (tmpOBO != null)
-                return (new DeleteRefRequestDataArea(tmpOBO));
+            if (bo != null)
+                return (new DeleteRefRequestDataArea(bo));
             else
                 return null;
         }

@@ -58,9 +58,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		{
 			// An absent member comes back as null, not as an empty wrapper, so callers must
 			// null-check or call hasListResponseApplicationControlData first.
-			OpenWorld.Adapter.Boi.BusinessObject bofill = base.getMemberElement(m_ListResponseApplicationControlData);
-			if (bofill != null)
-				return new ListResponseApplicationControlData(bofill);
+			OpenWorld.Adapter.Boi.BusinessObject bo = base.getMemberElement(m_ListResponseApplicationControlData);
+			if (bo != null)
+				return new ListResponseApplicationControlData(bo);
 			else
 				return null;
 		}

@@ -51,9 +51,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public ListResponseControlArea getListResponseControlArea()
 		{
 			// Returns null when the control area is absent.
-			OpenWorld.Adapter.Boi.BusinessObject bofill = base.getMemberElement(m_ListResponseControlArea);
-			if (bofill != null)
-				return new ListResponseControlArea(bofill);
+			OpenWorld.Adapter.Boi.BusinessObject bo = base.getMemberElement(m_ListResponseControlArea);
+			if (bo != null)
+				return new ListResponseControlArea(bo);
 			else
 				return null;
 		}
@@ -72,9 +72,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		 // 1
 		public ListResponseInformationArea getListResponseInformationArea()
 		{
-			OpenWorld.Adapter.Boi.BusinessObject bofill = base.getMemberElement(m_ListResponseInformationArea);
-			if (bofill != null)
-				return new ListResponseInformationArea(bofill);
+			OpenWorld.Adapter.Boi.BusinessObject bo = base.getMemberElement(m_ListResponseInformationArea);
+			if (bo != null)
+				return new ListResponseInformationArea(bo);
 			else
 				return null;
 		}
@@ -92,9 +92,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		 // 2
 		public ListResponseDataArea getListResponseDataArea()
 		{
-			OpenWorld.Adapter.Boi.BusinessObject bofill = base.getMemberElement(m_ListResponseDataArea);
-			if (bofill != null)
-				return new ListResponseDataArea(bofill);
+			OpenWorld.Adapter.Boi.BusinessObject bo = base.getMemberElement(m_ListResponseDataArea);
+			if (bo != null)
+				return new ListResponseDataArea(bo);
 			else
 				return null;
 		}

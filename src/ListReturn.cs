@@ -48,9 +48,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		 // 0
 		public ListResponseType getListResponseType()
 		{
-			OpenWorld.Adapter.Boi.BusinessObject bofill = base.getMemberElement(m_ListResponseType);
-			if (bofill != null)
-				return new ListResponseType(bofill);
+			OpenWorld.Adapter.Boi.BusinessObject bo = base.getMemberElement(m_ListResponseType);
+			if (bo != null)
+				return new ListResponseType(bo);
 			else
 				return null;
 		}
@@ -69,9 +69,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		public MessageType getMessageType()
 		{
 			// Returns null when no Result element is present.
-			OpenWorld.Adapter.Boi.BusinessObject bofill = base.getMemberElement(m_MessageType);
-			if (bofill != null)
-				return new MessageType(bofill);
+			OpenWorld.Adapter.Boi.BusinessObject bo = base.getMemberElement(m_MessageType);
+			if (bo != null)
+				return new MessageType(bo);
 			else
 				return null;
 		}

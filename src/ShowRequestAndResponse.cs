@@ -80,9 +80,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         /// </summary>
         public SelectionType getSelectionType()
         {
-            BusinessObject p_SelectionType = getMemberElement(m_SelectionType);
-            if (p_SelectionType != null)
-                return new SelectionType(p_SelectionType);
+            BusinessObject bo = getMemberElement(m_SelectionType);
+            if (bo != null)
+                return new SelectionType(bo);
             else
                 return null;
         }
@@ -102,9 +102,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public FilterType getFilterType()
         {
-            BusinessObject p_FilterType = getMemberElement(m_FilterType);
-            if (p_FilterType != null)
-                return new FilterType(p_FilterType);
+            BusinessObject bo = getMemberElement(m_FilterType);
+            if (bo != null)
+                return new FilterType(bo);
             else
                 return null;
         }
@@ -121,9 +121,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public ShowRequestApplicationControlData getShowRequestApplicationControlData()
         {
-            BusinessObject p_ShowRequestApplicationControlData = getMemberElement(m_ShowRequestApplicationControlData);
-            if (p_ShowRequestApplicationControlData != null)
-                return new ShowRequestApplicationControlData(p_ShowRequestApplicationControlData);
+            BusinessObject bo = getMemberElement(m_ShowRequestApplicationControlData);
+            if (bo != null)
+                return new ShowRequestApplicationControlData(bo);
             else
                 return null;
         }
@@ -311,9 +311,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public ShowRequestActivityRelationships getShowRequestActivityRelationships()
         {
-            BusinessObject p_ShowRequestActivityRelationships = getMemberElement(m_ShowRequestActivityRelationships);
-            if (p_ShowRequestActivityRelationships != null)
-                return new ShowRequestActivityRelationships(p_ShowRequestActivityRelationships);
+            BusinessObject bo = getMemberElement(m_ShowRequestActivityRelationships);
+            if (bo != null)
+                return new ShowRequestActivityRelationships(bo);
             else
                 return null;
         }
@@ -379,9 +379,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public ShowRequestControlArea getShowRequestControlArea()
         {
-            BusinessObject p_ShowRequestControlArea = getMemberElement(m_ShowRequestControlArea);
-            if (p_ShowRequestControlArea != null)
-                return new ShowRequestControlArea(p_ShowRequestControlArea);
+            BusinessObject bo = getMemberElement(m_ShowRequestControlArea);
+            if (bo != null)
+                return new ShowRequestControlArea(bo);
             else
                 return null;
         }
@@ -398,9 +398,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public ShowRequestDataArea getShowRequestDataArea()
         {
-            BusinessObject p_ShowRequestDataArea = getMemberElement(m_ShowRequestDataArea);
-            if (p_ShowRequestDataArea != null)
-                return new ShowRequestDataArea(p_ShowRequestDataArea);
+            BusinessObject bo = getMemberElement(m_ShowRequestDataArea);
+            if (bo != null)
+                return new ShowRequestDataArea(bo);
             else
                 return null;
         }
@@ -749,9 +749,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         /// </summary>
         public ShowResponseActivityRelationships getShowResponseActivityRelationships()
         {
-            BusinessObject p_ShowResponseActivityRelationships = getMemberElement(m_ShowResponseActivityRelationships);
-            if (p_ShowResponseActivityRelationships != null)
-                return new ShowResponseActivityRelationships(p_ShowResponseActivityRelationships);
+            BusinessObject bo = getMemberElement(m_ShowResponseActivityRelationships);
+            if (bo != null)
+                return new ShowResponseActivityRelationships(bo);
             else
                 return null;
         }

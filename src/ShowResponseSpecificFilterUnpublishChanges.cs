@@ -192,12 +192,12 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public ShowResponseControlArea getShowResponseControlArea()
         {
-            BusinessObject typeElement =
+            BusinessObject bo =
                 base.getMemberElement(
                 m_ShowResponseControlArea);
             // A missing member comes back as null rather than an empty wrapper, so callers check
             // for null or call hasShowResponseControlArea first.
-            return (typeElement == null) ? null : new ShowResponseControlArea(typeElement);
+            return (bo == null) ? null : new ShowResponseControlArea(bo);
         }
 
         public bool hasShowResponseControlArea()
@@ -213,10 +213,10 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public ShowResponseInformationArea getShowResponseInformationArea()
         {
-            BusinessObject typeElement =
+            BusinessObject bo =
                 base.getMemberElement(
                 m_ShowResponseInformationArea);
-            return (typeElement == null) ? null : new ShowResponseInformationArea(typeElement);
+            return (bo == null) ? null : new ShowResponseInformationArea(bo);
         }
 
         public bool hasShowResponseInformationArea()
@@ -232,10 +232,10 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public ShowResponseDataArea getShowResponseDataArea()
         {
-            BusinessObject typeElement =
+            BusinessObject bo =
                 base.getMemberElement(
                 m_ShowResponseDataArea);
-            return (typeElement == null) ? null : new ShowResponseDataArea(typeElement);
+            return (bo == null) ? null : new ShowResponseDataArea(bo);
         }
 
         public bool hasShowResponseDataArea()
@@ -339,10 +339,10 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public ShowResponseType getShowResponseType()
         {
-            BusinessObject typeElement =
+            BusinessObject bo =
                 base.getMemberElement(
                 m_ShowResponseType);
-            return (typeElement == null) ? null : new ShowResponseType(typeElement);
+            return (bo == null) ? null : new ShowResponseType(bo);
         }
 
         public bool hasShowResponseType()
@@ -358,10 +358,10 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public MessageType getMessageType()
         {
-            BusinessObject typeElement =
+            BusinessObject bo =
                 base.getMemberElement(
                 m_MessageType);
-            return (typeElement == null) ? null : new MessageType(typeElement);
+            return (bo == null) ? null : new MessageType(bo);
         }
 
         public bool hasMessageType()
@@ -707,10 +707,10 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public SpecificFilterNodeType getSpecificFilterNodeType()
         {
-            BusinessObject typeElement =
+            BusinessObject bo =
                 base.getMemberElement(
                 m_SpecificFilterNodeType);
-            return (typeElement == null) ? null : new SpecificFilterNodeType(typeElement);
+            return (bo == null) ? null : new SpecificFilterNodeType(bo);
         }
 
         public bool hasSpecificFilterNodeType()
@@ -901,10 +901,10 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public UnpublishChangesResponseType getUnpublishChangesResponseType()
         {
-            BusinessObject typeElement =
+            BusinessObject bo =
                 base.getMemberElement(
                 m_UnpublishChangesResponseType);
-            return (typeElement == null) ? null : new UnpublishChangesResponseType(typeElement);
+            return (bo == null) ? null : new UnpublishChangesResponseType(bo);
         }
 
         public bool hasUnpublishChangesResponseType()
@@ -920,10 +920,10 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
         public MessageType getMessageType()
         {
-            BusinessObject typeElement =
+            BusinessObject bo =
                 base.getMemberElement(
                 m_MessageType);
-            return (typeElement == null) ? null : new MessageType(typeElement);
+            return (bo == null) ? null : new MessageType(bo);
         }
 
         public bool hasMessageType()
