@@ -74,7 +74,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         {
             // The collection type's initializeClass runs first, which forces its static
             // constructor so its registration exists before this type lists it as a dependency.
-            s_typeElements[0] = ActivityRelationshipsCollectionType.initializeClass();
+            s_typeElements[c_ActivityRelationshipsCollectionType] = ActivityRelationshipsCollectionType.initializeClass();
 
             setNames( System.Type.GetType( _TYPE_NAME), new string[] { _TAG_NAME, "" + "ActivityRelationshipDetailsType" } );
 	
@@ -180,7 +180,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
 	    static ActivityRelationshipsCollectionType() 
         {
-            s_typeElements[0] = actvyRelType.initializeClass();
+            s_typeElements[c_actvyRelType] = actvyRelType.initializeClass();
 
             setNames( System.Type.GetType( _TYPE_NAME), new string[] { _TAG_NAME, "" + "ActivityRelationshipsCollectionType" } );
 	

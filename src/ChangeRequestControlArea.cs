@@ -70,7 +70,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
         static ChangeRequestControlArea() {
       // Must run before setDependencies and initializeTypeInfo below, otherwise they receive a
       // null type entry; initializeClass also triggers the child's static constructor.
-      s_typeElements[0] = Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships.ChangeRequestApplicationControlData.initializeClass();
+      s_typeElements[c_ChangeRequestApplicationControlData] = Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships.ChangeRequestApplicationControlData.initializeClass();
       BusinessObject.setNames( System.Type.GetType( _TYPE_NAME), new string[] { _TAG_NAME, "ChangeRequestControlArea"});
       BusinessObject.setDependencies( System.Type.GetType( _TYPE_NAME), s_typeElements);
       BusinessObject.initializeTypeInfo( _TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

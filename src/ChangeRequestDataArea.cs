@@ -48,7 +48,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
 
         static ChangeRequestDataArea() {
       // Fills the child type before the base registration calls below read s_typeElements.
-      s_typeElements[0] = Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships.ChangeRequestActivityRelationships.initializeClass();
+      s_typeElements[c_ChangeRequestActivityRelationships] = Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships.ChangeRequestActivityRelationships.initializeClass();
       BusinessObject.setNames( System.Type.GetType( _TYPE_NAME), new string[] { _TAG_NAME, "ChangeRequestDataArea"});
       BusinessObject.setDependencies( System.Type.GetType( _TYPE_NAME), s_typeElements);
       BusinessObject.initializeTypeInfo( _TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

@@ -73,8 +73,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
         /// ActivityRelationships and ApplicationControlData, before the root is registered.
         /// </summary>
         static ChangeRequestType() {
-      s_typeElements[0] = Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships.ChangeRequestControlArea.initializeClass();
-      s_typeElements[1] = Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships.ChangeRequestDataArea.initializeClass();
+      s_typeElements[c_ChangeRequestControlArea] = Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships.ChangeRequestControlArea.initializeClass();
+      s_typeElements[c_ChangeRequestDataArea] = Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships.ChangeRequestDataArea.initializeClass();
       BusinessObject.setNames( System.Type.GetType( _TYPE_NAME), new string[] { _TAG_NAME, "ChangeRequestType"});
       BusinessObject.setDependencies( System.Type.GetType( _TYPE_NAME), s_typeElements);
       BusinessObject.initializeTypeInfo( _TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

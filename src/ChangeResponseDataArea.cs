@@ -93,7 +93,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
         static ChangeResponseDataArea() {
             // Runs first so the child type is initialized and present in s_typeElements before
             // dependencies and type info are recorded.
-            s_typeElements[0] = ChangeResponseActivityRelationships.initializeClass();
+            s_typeElements[c_ChangeResponseActivityRelationships] = ChangeResponseActivityRelationships.initializeClass();
             BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "ChangeResponseDataArea" });
             BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
             BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

@@ -79,7 +79,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
         /******* Type Initialization Section (DO NOT MODIFY) *******/
         static ChangeResponseInformationArea() {
             // Message must be registered before this type lists it as a dependency.
-            s_typeElements[0] = Message.initializeClass();
+            s_typeElements[c_Message] = Message.initializeClass();
             BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "ChangeResponseInformationArea" });
             BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
             BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

@@ -75,8 +75,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
         /******* Type Initialization Section (DO NOT MODIFY) *******/
         static ChangeResponseType() {
             // Entry order must match the c_ indexes declared above.
-            s_typeElements[0] = ChangeResponseDataArea.initializeClass();
-            s_typeElements[1] = ChangeResponseInformationArea.initializeClass();
+            s_typeElements[c_ChangeResponseDataArea] = ChangeResponseDataArea.initializeClass();
+            s_typeElements[c_ChangeResponseInformationArea] = ChangeResponseInformationArea.initializeClass();
             BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "ChangeResponseType" });
             BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
             BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

@@ -72,9 +72,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     
         /******* Type Initialization Section (DO NOT MODIFY) *******/
         static ChangeReturn() {
-            s_typeElements[0] = ChangeResponseType.initializeClass();
+            s_typeElements[c_ChangeResponseType] = ChangeResponseType.initializeClass();
             // Types 0 and 1 must match c_ChangeResponseType and c_MessageType.
-            s_typeElements[1] = MessageType.initializeClass();
+            s_typeElements[c_MessageType] = MessageType.initializeClass();
             BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "ChangeReturn" });
             BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
             BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

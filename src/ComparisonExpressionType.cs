@@ -189,7 +189,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
         static ComparisonExpressionType() {
             // EmptyValueType must be initialized before dependencies are recorded, since type slot
             // 0 points to it.
-            s_typeElements[0] = EmptyValueType.initializeClass();
+            s_typeElements[c_EmptyValueType] = EmptyValueType.initializeClass();
             BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "ComparisonExpressionType" });
             BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
             BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

@@ -71,7 +71,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 					// The child type has to be stored before setDependencies and
 					// initializeTypeInfo read the array. Running this also triggers
 					// ConstructorNodeType's own static setup.
-					s_typeElements[0] = ConstructorNodeType.initializeClass();
+					s_typeElements[c_ConstructorNodeType] = ConstructorNodeType.initializeClass();
 
 					setNames(Type.GetType(_TYPE_NAME), new string [] { _TAG_NAME, "ConstructorType" });
 					setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);

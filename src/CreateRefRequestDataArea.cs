@@ -70,7 +70,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         {
 					// The child type must be in place before the type info is registered. Reading
 					// it also runs the child class's static initialization first.
-					s_typeElements[0] = CreateRefRequestActivityRelationships.initializeClass();
+					s_typeElements[c_CreateRefRequestActivityRelationships] = CreateRefRequestActivityRelationships.initializeClass();
 
 					setNames(Type.GetType(_TYPE_NAME), new string [] { _TAG_NAME, "CreateRefRequestDataArea" });
 					setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);

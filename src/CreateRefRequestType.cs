@@ -68,7 +68,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         {
 					// Loading the DataArea type here runs its static setup first, which in turn
 					// sets up ActivityRelationships, so the whole request tree is registered.
-					s_typeElements[0] = CreateRefRequestDataArea.initializeClass();
+					s_typeElements[c_CreateRefRequestDataArea] = CreateRefRequestDataArea.initializeClass();
 
 					setNames(Type.GetType(_TYPE_NAME), new string [] { _TAG_NAME, "CreateRefRequestType" });
 					setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);

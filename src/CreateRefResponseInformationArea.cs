@@ -96,7 +96,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         {
 					// Message is set up from its own class, so its static registration runs before
 					// this one.
-					s_typeElements[0] = Message.initializeClass();
+					s_typeElements[c_Message] = Message.initializeClass();
 
 					setNames(Type.GetType(_TYPE_NAME), new string [] { _TAG_NAME, "CreateRefResponseInformationArea" });
 					setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);

@@ -97,8 +97,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         {
 					// The array slots must match the c_ indices given to registerTagName below.
 					// Slot 0 is ControlArea and slot 1 is InformationArea.
-					s_typeElements[0] = CreateRefResponseControlArea.initializeClass();
-					s_typeElements[1] = CreateRefResponseInformationArea.initializeClass();
+					s_typeElements[c_CreateRefResponseControlArea] = CreateRefResponseControlArea.initializeClass();
+					s_typeElements[c_CreateRefResponseInformationArea] = CreateRefResponseInformationArea.initializeClass();
 
 					setNames(Type.GetType(_TYPE_NAME), new string [] { _TAG_NAME, "CreateRefResponseType" });
 					setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);

@@ -97,8 +97,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         {
 					// Both child types are loaded before registration, which runs their static
 					// setup and that of everything beneath them.
-					s_typeElements[0] = CreateRefResponseType.initializeClass();
-					s_typeElements[1] = MessageType.initializeClass();
+					s_typeElements[c_CreateRefResponseType] = CreateRefResponseType.initializeClass();
+					s_typeElements[c_MessageType] = MessageType.initializeClass();
 
 					setNames(Type.GetType(_TYPE_NAME), new string [] { _TAG_NAME, "CreateRefReturn" });
 					setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);

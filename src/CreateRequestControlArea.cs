@@ -70,7 +70,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		static CreateRequestControlArea()
 		{
 			//This is for the compiler to deal with native types and business objects.
-			s_typeElements[0] = (global::Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships.CreateRequestApplicationControlData.initializeClass());
+			s_typeElements[c_CreateRequestApplicationControlData] = (global::Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships.CreateRequestApplicationControlData.initializeClass());
 
 			//Register the tag name
 			setNames(System.Type.GetType(_TYPE_NAME), new string[] {_TAG_NAME, "CreateRequestControlArea"});

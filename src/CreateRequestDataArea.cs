@@ -61,7 +61,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		static CreateRequestDataArea()
 		{
 			//This is for the compiler to deal with native types and business objects.
-			s_typeElements[0] = (global::Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships.CreateRequestActivityRelationships.initializeClass());
+			s_typeElements[c_CreateRequestActivityRelationships] = (global::Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships.CreateRequestActivityRelationships.initializeClass());
 
 			//Register the tag name
 			setNames(System.Type.GetType(_TYPE_NAME), new string[] {_TAG_NAME, "CreateRequestDataArea"});

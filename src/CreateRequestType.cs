@@ -63,10 +63,10 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		static CreateRequestType()
 		{
 			//This is for the compiler to deal with native types and business objects.
-			s_typeElements[0] = (global::Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships.CreateRequestControlArea.initializeClass());
+			s_typeElements[c_CreateRequestControlArea] = (global::Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships.CreateRequestControlArea.initializeClass());
 			// Slot order must follow the c_ indexes, because registerTagName links each tag to a
 			// type through them.
-			s_typeElements[1] = (global::Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships.CreateRequestDataArea.initializeClass());
+			s_typeElements[c_CreateRequestDataArea] = (global::Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships.CreateRequestDataArea.initializeClass());
 
 			//Register the tag name
 			setNames(System.Type.GetType(_TYPE_NAME), new string[] {_TAG_NAME, "CreateRequestType"});

@@ -109,7 +109,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         /// </summary>
         static CreateResponseDataArea()
         {
-            s_typeElements[0] = CreateResponseActivityRelationships.initializeClass();
+            s_typeElements[c_CreateResponseActivityRelationships] = CreateResponseActivityRelationships.initializeClass();
             // Builds the "CreateResponseDataArea" and "DataArea" context strings used by the "Factory" methods
             BusinessObject.setNames(Type.GetType(_TYPE_NAME), _TAG_NAME, "CreateResponseDataArea");
             // Builds a string to avoid using reflection every time the "Factory" method are used (for performance)

@@ -95,7 +95,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         /// </summary>
         static CreateResponseInformationArea()
         {
-            s_typeElements[0] = Message.initializeClass();
+            s_typeElements[c_Message] = Message.initializeClass();
             // Builds the "CreateResponseInformationArea" and "InformationArea" context strings used by the "Factory" methods
             BusinessObject.setNames(Type.GetType(_TYPE_NAME), _TAG_NAME, "CreateResponseInformationArea");
             // Builds a string to avoid using reflection every time the "Factory" method are used (for performance)

@@ -103,8 +103,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         /// </summary>
         static CreateResponseType()
         {
-            s_typeElements[0] = CreateResponseDataArea.initializeClass();
-            s_typeElements[1] = CreateResponseInformationArea.initializeClass();
+            s_typeElements[c_CreateResponseDataArea] = CreateResponseDataArea.initializeClass();
+            s_typeElements[c_CreateResponseInformationArea] = CreateResponseInformationArea.initializeClass();
             // Builds the "CreateResponseType" and "CreateResponse" context strings used by the "Factory" methods
             BusinessObject.setNames(Type.GetType(_TYPE_NAME), _TAG_NAME, "CreateResponseType");
             // Builds a string to avoid using reflection every time the "Factory" method are used (for performance)

@@ -97,8 +97,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         /// </summary>
         static CreateReturn()
         {
-            s_typeElements[0] = CreateResponseType.initializeClass();
-            s_typeElements[1] = MessageType.initializeClass();
+            s_typeElements[c_CreateResponseType] = CreateResponseType.initializeClass();
+            s_typeElements[c_MessageType] = MessageType.initializeClass();
             // Builds the "CreateReturn" and "Create" context strings used by the "Factory" methods
             BusinessObject.setNames(Type.GetType(_TYPE_NAME), _TAG_NAME, "CreateReturn");
             // Builds a string to avoid using reflection every time the "Factory" method are used (for performance)

@@ -76,7 +76,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         /// </summary>
         static DeleteRefRequestDataArea()
         {
-            s_typeElements[0] = DeleteRefRequestActivityRelationships.initializeClass();
+            s_typeElements[c_DeleteRefRequestActivityRelationships] = DeleteRefRequestActivityRelationships.initializeClass();
             // Builds the "DeleteRefRequestDataArea" and "DataArea" context strings used by the "Factory" methods
             BusinessObject.setNames(Type.GetType(_TYPE_NAME), _TAG_NAME, "DeleteRefRequestDataArea");
             // Builds a string to avoid using reflection every time the "Factory" method are used (for performance)

@@ -102,8 +102,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
         /// </summary>
         static DeleteRefRequestType()
         {
-            s_typeElements[0] = DeleteRefRequestControlArea.initializeClass();
-            s_typeElements[1] = DeleteRefRequestDataArea.initializeClass();
+            s_typeElements[c_DeleteRefRequestControlArea] = DeleteRefRequestControlArea.initializeClass();
+            s_typeElements[c_DeleteRefRequestDataArea] = DeleteRefRequestDataArea.initializeClass();
             // Builds the "DeleteRefRequestType" and "DeleteRefRequest" context strings used by the "Factory" methods
             BusinessObject.setNames(Type.GetType(_TYPE_NAME), _TAG_NAME, "DeleteRefRequestType");
             // Builds a string to avoid using reflection every time the "Factory" method are used (for performance)

@@ -133,7 +133,7 @@ s_typeCount = 1;
 s_typeElements = new Type[s_typeCount];
 // Runs Message's static initializer before this type registers, so its dependency is already
 // known.
-s_typeElements[0] = Message.initializeClass();
+s_typeElements[c_Message] = Message.initializeClass();
 
 // Registers both the XML tag and the class name for this type.
 setNames( Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME, "DeleteRefResponseInformationArea"});

@@ -78,7 +78,7 @@ s_memberCount = 1;
 s_vectorCount = 0;
 s_typeCount = 1;
 s_typeElements = new Type[s_typeCount];
-s_typeElements[0] = DeleteRefResponseInformationArea.initializeClass();
+s_typeElements[c_DeleteRefResponseInformationArea] = DeleteRefResponseInformationArea.initializeClass();
 
 setNames( Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME, "DeleteRefResponseType"});
 setDependencies( Type.GetType(_TYPE_NAME), s_typeElements);

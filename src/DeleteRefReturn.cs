@@ -105,8 +105,8 @@ s_vectorCount = 0;
 s_typeCount = 2;
 s_typeElements = new Type[s_typeCount];
 // Order matters, because c_ values index into this array. 0 is the reply and 1 is the result.
-s_typeElements[0] = DeleteRefResponseType.initializeClass();
-s_typeElements[1] = MessageType.initializeClass();
+s_typeElements[c_DeleteRefResponseType] = DeleteRefResponseType.initializeClass();
+s_typeElements[c_MessageType] = MessageType.initializeClass();
 
 setNames( Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME, "DeleteRefReturn"});
 setDependencies( Type.GetType(_TYPE_NAME), s_typeElements);

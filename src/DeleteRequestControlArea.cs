@@ -96,7 +96,7 @@ s_vectorCount = 0;
 s_typeCount = 1;
 s_typeElements = new Type[s_typeCount];
 // Initializes the child type first, so its metadata is in place before this one registers.
-s_typeElements[0] = DeleteRequestApplicationControlData.initializeClass();
+s_typeElements[c_DeleteRequestApplicationControlData] = DeleteRequestApplicationControlData.initializeClass();
 
 setNames( Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME, "DeleteRequestControlArea"});
 setDependencies( Type.GetType(_TYPE_NAME), s_typeElements);

@@ -72,7 +72,7 @@ s_vectorCount = 0;
 s_typeCount = 1;
 s_typeElements = new Type[s_typeCount];
 // Initializes the child's metadata before this type registers.
-s_typeElements[0] = DeleteRequestActivityRelationships.initializeClass();
+s_typeElements[c_DeleteRequestActivityRelationships] = DeleteRequestActivityRelationships.initializeClass();
 
 setNames( Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME, "DeleteRequestDataArea"});
 setDependencies( Type.GetType(_TYPE_NAME), s_typeElements);

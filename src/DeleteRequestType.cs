@@ -98,8 +98,8 @@ s_vectorCount = 0;
 s_typeCount = 2;
 s_typeElements = new Type[s_typeCount];
 // Both children are initialized here, and each one in turn initializes its own children first.
-s_typeElements[0] = DeleteRequestControlArea.initializeClass();
-s_typeElements[1] = DeleteRequestDataArea.initializeClass();
+s_typeElements[c_DeleteRequestControlArea] = DeleteRequestControlArea.initializeClass();
+s_typeElements[c_DeleteRequestDataArea] = DeleteRequestDataArea.initializeClass();
 
 setNames( Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME, "DeleteRequestType"});
 setDependencies( Type.GetType(_TYPE_NAME), s_typeElements);

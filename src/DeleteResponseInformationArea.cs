@@ -104,7 +104,7 @@ s_memberCount = 1;
 s_vectorCount = 1;
 s_typeCount = 1;
 s_typeElements = new Type[s_typeCount];
-s_typeElements[0] = Message.initializeClass();
+s_typeElements[c_Message] = Message.initializeClass();
 
 setNames( Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME, "DeleteResponseInformationArea"});
 setDependencies( Type.GetType(_TYPE_NAME), s_typeElements);

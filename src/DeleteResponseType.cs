@@ -101,7 +101,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
       s_typeElements = new System.Type[s_typeCount];
             // Touching the child class here runs its static constructor first, so its type name is
             // set before it is recorded as a dependency.
-            s_typeElements[0] = DeleteResponseInformationArea.initializeClass();
+            s_typeElements[c_DeleteResponseInformationArea] = DeleteResponseInformationArea.initializeClass();
       BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME,
         "DeleteResponseType"});
 

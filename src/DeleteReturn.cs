@@ -121,8 +121,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
       s_typeElements = new System.Type[s_typeCount];
             // Order must match c_DeleteResponseType = 0 and c_MessageType = 1.
-            s_typeElements[0] = DeleteResponseType.initializeClass();
-            s_typeElements[1] = MessageType.initializeClass();
+            s_typeElements[c_DeleteResponseType] = DeleteResponseType.initializeClass();
+            s_typeElements[c_MessageType] = MessageType.initializeClass();
       BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME,
         "DeleteReturn"});
 

@@ -121,8 +121,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
       s_typeElements = new System.Type[s_typeCount];
             // Index order must match c_LogicalExpressionType = 0 and c_ComparisonExpressionType =
             // 1.
-            s_typeElements[0] = LogicalExpressionType.initializeClass();
-            s_typeElements[1] = ComparisonExpressionType.initializeClass();
+            s_typeElements[c_LogicalExpressionType] = LogicalExpressionType.initializeClass();
+            s_typeElements[c_ComparisonExpressionType] = ComparisonExpressionType.initializeClass();
       BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME,
         "FilterType"});
 

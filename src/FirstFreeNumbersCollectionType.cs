@@ -121,7 +121,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
       s_typeCount = 1;
 
       s_typeElements = new System.Type[s_typeCount];
-            s_typeElements[0] = FirstFreeNumbersNodeType.initializeClass();
+            s_typeElements[c_FirstFreeNumbersNodeType] = FirstFreeNumbersNodeType.initializeClass();
       BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME,
         "FirstFreeNumbersCollectionType"});
 

@@ -90,7 +90,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
       s_typeElements = new System.Type[s_typeCount];
             // Loads the collection class first, so its static registration has run before this
             // type records it as a dependency.
-            s_typeElements[0] = FirstFreeNumbersCollectionType.initializeClass();
+            s_typeElements[c_FirstFreeNumbersCollectionType] = FirstFreeNumbersCollectionType.initializeClass();
       BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME,
         "FirstFreeNumbersType"});
 

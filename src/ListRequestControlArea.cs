@@ -217,9 +217,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     /// Element types are resolved before initializeTypeInfo because it receives s_typeElements.
     /// </summary>
     static ListRequestControlArea() {
-      s_typeElements[0] = SelectionType.initializeClass();
-      s_typeElements[1] = FilterType.initializeClass();
-      s_typeElements[2] = ListRequestApplicationControlData.initializeClass();
+      s_typeElements[c_SelectionType] = SelectionType.initializeClass();
+      s_typeElements[c_FilterType] = FilterType.initializeClass();
+      s_typeElements[c_ListRequestApplicationControlData] = ListRequestApplicationControlData.initializeClass();
       
       setNames(Type.GetType(_TYPE_NAME), new string[] {
         _TAG_NAME, 

@@ -58,7 +58,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     /// type lists it as a dependency.
     /// </summary>
     static ListRequestType() {
-      s_typeElements[0] = ListRequestControlArea.initializeClass();
+      s_typeElements[c_ListRequestControlArea] = ListRequestControlArea.initializeClass();
       
       setNames(Type.GetType(_TYPE_NAME), new string[] {
         _TAG_NAME, 

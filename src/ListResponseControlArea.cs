@@ -139,7 +139,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 			
 			// Running the child's initializeClass forces its static constructor, so the child type
 			// is registered before this type lists it as a dependency.
-			s_typeElements[0] = ListResponseApplicationControlData.initializeClass();
+			s_typeElements[c_ListResponseApplicationControlData] = ListResponseApplicationControlData.initializeClass();
 			
 			OpenWorld.Adapter.Boi.BusinessObject.setNames ( System.Type.GetType( _TYPE_NAME ), _TAG_NAME, "ListResponseControlArea" );
 			OpenWorld.Adapter.Boi.BusinessObject.setDependencies ( System.Type.GetType( _TYPE_NAME ), s_typeElements );

@@ -114,7 +114,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 			
 			// Initializes the row type so it is registered before this type's dependencies are
 			// set.
-			s_typeElements[0] = ListResponseActivityRelationships.initializeClass();
+			s_typeElements[c_ListResponseActivityRelationships] = ListResponseActivityRelationships.initializeClass();
 			
 			OpenWorld.Adapter.Boi.BusinessObject.setNames ( System.Type.GetType( _TYPE_NAME ), _TAG_NAME, "ListResponseDataArea" );
 			OpenWorld.Adapter.Boi.BusinessObject.setDependencies ( System.Type.GetType( _TYPE_NAME ), s_typeElements) ;

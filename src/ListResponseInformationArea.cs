@@ -107,7 +107,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 			s_typeElements = new System.Type[s_typeCount];
 			
 			// Message must be initialized before it is named as a dependency below.
-			s_typeElements[0] = Message.initializeClass();
+			s_typeElements[c_Message] = Message.initializeClass();
 			
 			OpenWorld.Adapter.Boi.BusinessObject.setNames ( System.Type.GetType( _TYPE_NAME ), _TAG_NAME, "ListResponseInformationArea" );
 			OpenWorld.Adapter.Boi.BusinessObject.setDependencies ( System.Type.GetType( _TYPE_NAME ), s_typeElements);

@@ -141,9 +141,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 			
 			// Order matters: element i has to be the type for type index i used in
 			// registerTagName.
-			s_typeElements[0] = ListResponseControlArea.initializeClass();
-			s_typeElements[1] = ListResponseInformationArea.initializeClass();
-			s_typeElements[2] = ListResponseDataArea.initializeClass();
+			s_typeElements[c_ListResponseControlArea] = ListResponseControlArea.initializeClass();
+			s_typeElements[c_ListResponseInformationArea] = ListResponseInformationArea.initializeClass();
+			s_typeElements[c_ListResponseDataArea] = ListResponseDataArea.initializeClass();
 			
 			// The tag is ListResponse while the type name is ListResponseType. Both are recorded
 			// so the adapter can map between XML and class.

@@ -112,8 +112,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 			s_typeElements = new System.Type[s_typeCount];
 			
 			// Type indices 0 and 1 must match c_ListResponseType and c_MessageType.
-			s_typeElements[0] = ListResponseType.initializeClass();
-			s_typeElements[1] = MessageType.initializeClass();
+			s_typeElements[c_ListResponseType] = ListResponseType.initializeClass();
+			s_typeElements[c_MessageType] = MessageType.initializeClass();
 			
 			OpenWorld.Adapter.Boi.BusinessObject.setNames ( System.Type.GetType( _TYPE_NAME ), _TAG_NAME, "ListReturn" );
 			OpenWorld.Adapter.Boi.BusinessObject.setDependencies ( System.Type.GetType( _TYPE_NAME ), s_typeElements );

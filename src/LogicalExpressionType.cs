@@ -186,8 +186,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 			// A type lists itself as a dependency because it contains children of its own type.
 			// Calling its own initializeClass inside the static constructor is allowed, because
 			// _TYPE_NAME is already set by this point.
-			s_typeElements[0] = LogicalExpressionType.initializeClass();
-			s_typeElements[1] = ComparisonExpressionType.initializeClass();
+			s_typeElements[c_LogicalExpressionType] = LogicalExpressionType.initializeClass();
+			s_typeElements[c_ComparisonExpressionType] = ComparisonExpressionType.initializeClass();
 			
 			OpenWorld.Adapter.Boi.BusinessObject.setNames ( System.Type.GetType( _TYPE_NAME ), _TAG_NAME, "LogicalExpressionType" );
 			OpenWorld.Adapter.Boi.BusinessObject.setDependencies ( System.Type.GetType( _TYPE_NAME ), s_typeElements);

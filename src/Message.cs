@@ -313,8 +313,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 			s_typeElements = new Type[s_typeCount];
 			// Calling initializeClass on each child type runs its static constructor before this
 			// type registers its dependencies on it.
-			s_typeElements[0] = MessageDetailsType.initializeClass();
-			s_typeElements[1] = MessageReferenceType.initializeClass();
+			s_typeElements[c_MessageDetailsType] = MessageDetailsType.initializeClass();
+			s_typeElements[c_MessageReferenceType] = MessageReferenceType.initializeClass();
 			// Registers both the XML tag and the class name as names for this type; here they
 			// happen to be the same.
 			setNames(Type.GetType(_TYPE_NAME), new String[]{_TAG_NAME, "Message"});

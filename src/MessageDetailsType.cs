@@ -103,7 +103,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 			s_typeElements = new Type[s_typeCount];
 			// Message and MessageDetailsType refer to each other, so each static constructor calls
 			// the other's initializeClass.
-			s_typeElements[0] = Message.initializeClass();
+			s_typeElements[c_Message] = Message.initializeClass();
 			setNames(Type.GetType(_TYPE_NAME), new String[]{_TAG_NAME, "MessageDetailsType"});
 			setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 

@@ -279,8 +279,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 			s_typeElements = new Type[s_typeCount];
 			// These calls run the static constructors of the child types before this type is
 			// registered.
-			s_typeElements[0] = MessageDetailsType.initializeClass();
-			s_typeElements[1] = MessageReferenceType.initializeClass();
+			s_typeElements[c_MessageDetailsType] = MessageDetailsType.initializeClass();
+			s_typeElements[c_MessageReferenceType] = MessageReferenceType.initializeClass();
 			setNames(Type.GetType(_TYPE_NAME), new String[]{_TAG_NAME, "MessageType"});
 			setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 

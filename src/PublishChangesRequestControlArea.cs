@@ -146,7 +146,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 			s_typeElements = new Type[s_typeCount];
 			// Runs SelectionType's static constructor so its type is available before this type
 			// declares it as a dependency.
-			s_typeElements[0] = SelectionType.initializeClass();
+			s_typeElements[c_SelectionType] = SelectionType.initializeClass();
 			setNames(Type.GetType(_TYPE_NAME), new String[]{_TAG_NAME, "PublishChangesRequestControlArea"});
 			setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 

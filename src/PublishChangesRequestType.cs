@@ -88,7 +88,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
       // Calling initializeClass also runs the static constructor of
       // PublishChangesRequestControlArea, so the child type is registered before this type lists
       // it as a dependency.
-      s_typeElements[0] = PublishChangesRequestControlArea.initializeClass();
+      s_typeElements[c_PublishChangesRequestControlArea] = PublishChangesRequestControlArea.initializeClass();
       OpenWorld.Adapter.Boi.BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new System.String[] { _TAG_NAME, "PublishChangesRequestType" });
       OpenWorld.Adapter.Boi.BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
       OpenWorld.Adapter.Boi.BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

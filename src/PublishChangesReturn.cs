@@ -105,8 +105,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
       s_typeElements = new System.Type[s_typeCount];
       // The order of this array fixes the c_ indexes: element 0 must be PublishChangesResponseType
       // and element 1 must be MessageType.
-      s_typeElements[0] = PublishChangesResponseType.initializeClass();
-      s_typeElements[1] = MessageType.initializeClass();
+      s_typeElements[c_PublishChangesResponseType] = PublishChangesResponseType.initializeClass();
+      s_typeElements[c_MessageType] = MessageType.initializeClass();
       OpenWorld.Adapter.Boi.BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new System.String[] { _TAG_NAME, "PublishChangesReturn" });
       OpenWorld.Adapter.Boi.BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
       OpenWorld.Adapter.Boi.BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

@@ -242,8 +242,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
       // in s_typeElements give c_SelectionType 0 and c_FilterType 1.
       s_typeCount = 2;
       s_typeElements = new System.Type[s_typeCount];
-      s_typeElements[0] = SelectionType.initializeClass();
-      s_typeElements[1] = FilterType.initializeClass();
+      s_typeElements[c_SelectionType] = SelectionType.initializeClass();
+      s_typeElements[c_FilterType] = FilterType.initializeClass();
       OpenWorld.Adapter.Boi.BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new System.String[] { _TAG_NAME, "PublishListRequestControlArea" });
       OpenWorld.Adapter.Boi.BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
       OpenWorld.Adapter.Boi.BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

@@ -75,7 +75,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
       s_typeElements = new System.Type[s_typeCount];
       // The control area is registered first so its layout is known before this type records it as
       // its dependency at index 0.
-      s_typeElements[0] = PublishListRequestControlArea.initializeClass();
+      s_typeElements[c_PublishListRequestControlArea] = PublishListRequestControlArea.initializeClass();
       OpenWorld.Adapter.Boi.BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new System.String[] { _TAG_NAME, "PublishListRequestType" });
       OpenWorld.Adapter.Boi.BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
       OpenWorld.Adapter.Boi.BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

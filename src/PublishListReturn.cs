@@ -99,8 +99,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
       s_typeElements = new System.Type[s_typeCount];
       // Array order fixes the c_ indexes: 0 is the response body and 1 is MessageType, matching
       // c_PublishListResponseType and c_MessageType.
-      s_typeElements[0] = PublishListResponseType.initializeClass();
-      s_typeElements[1] = MessageType.initializeClass();
+      s_typeElements[c_PublishListResponseType] = PublishListResponseType.initializeClass();
+      s_typeElements[c_MessageType] = MessageType.initializeClass();
       OpenWorld.Adapter.Boi.BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new System.String[] { _TAG_NAME, "PublishListReturn" });
       OpenWorld.Adapter.Boi.BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
       OpenWorld.Adapter.Boi.BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

@@ -277,9 +277,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             // Each entry must sit at the position its c_ index names: Selection at 0, Filter at 1,
             // ApplicationControlData at 2. Calling initializeClass also forces each nested type's
             // static constructor to run first.
-            s_typeElements[0] = SelectionType.initializeClass();
-            s_typeElements[1] = FilterType.initializeClass();
-            s_typeElements[2] = ShowRequestApplicationControlData.initializeClass();
+            s_typeElements[c_SelectionType] = SelectionType.initializeClass();
+            s_typeElements[c_FilterType] = FilterType.initializeClass();
+            s_typeElements[c_ShowRequestApplicationControlData] = ShowRequestApplicationControlData.initializeClass();
 
             BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new String[] {
             _TAG_NAME, "ShowRequestControlArea" });
@@ -356,7 +356,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             s_typeElements = new Type[s_typeCount];
             // Forces ShowRequestActivityRelationships to initialize before this type registers it
             // as a dependency.
-            s_typeElements[0] = ShowRequestActivityRelationships.initializeClass();
+            s_typeElements[c_ShowRequestActivityRelationships] = ShowRequestActivityRelationships.initializeClass();
 
             BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new String[] {
             _TAG_NAME, "ShowRequestDataArea" });
@@ -449,8 +449,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             s_vectorCount = 0;
             s_typeCount = 2;
             s_typeElements = new Type[s_typeCount];
-            s_typeElements[0] = ShowRequestControlArea.initializeClass();
-            s_typeElements[1] = ShowRequestDataArea.initializeClass();
+            s_typeElements[c_ShowRequestControlArea] = ShowRequestControlArea.initializeClass();
+            s_typeElements[c_ShowRequestDataArea] = ShowRequestDataArea.initializeClass();
 
             BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new String[] {
             _TAG_NAME, "ShowRequestType" });
@@ -795,7 +795,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             s_typeElements = new Type[s_typeCount];
             // Forces ShowResponseActivityRelationships to initialize before this type registers it
             // as a dependency.
-            s_typeElements[0] = ShowResponseActivityRelationships.initializeClass();
+            s_typeElements[c_ShowResponseActivityRelationships] = ShowResponseActivityRelationships.initializeClass();
 
             BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new String[] {
             _TAG_NAME, "ShowResponseDataArea" });

@@ -120,7 +120,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             s_vectorCount = 1;
             s_typeCount = 1;
             s_typeElements = new System.Type[s_typeCount];
-            s_typeElements[0] = Message.initializeClass();
+            s_typeElements[c_Message] = Message.initializeClass();
             BusinessObject.setNames(
                 System.Type.GetType(_TYPE_NAME),
                 new string[] {
@@ -273,9 +273,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             s_vectorCount = 0;
             s_typeCount = 3;
             s_typeElements = new System.Type[s_typeCount];
-            s_typeElements[0] = ShowResponseControlArea.initializeClass();
-            s_typeElements[1] = ShowResponseInformationArea.initializeClass();
-            s_typeElements[2] = ShowResponseDataArea.initializeClass();
+            s_typeElements[c_ShowResponseControlArea] = ShowResponseControlArea.initializeClass();
+            s_typeElements[c_ShowResponseInformationArea] = ShowResponseInformationArea.initializeClass();
+            s_typeElements[c_ShowResponseDataArea] = ShowResponseDataArea.initializeClass();
             BusinessObject.setNames(
                 System.Type.GetType(_TYPE_NAME),
                 new string[] {
@@ -396,8 +396,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             s_vectorCount = 0;
             s_typeCount = 2;
             s_typeElements = new System.Type[s_typeCount];
-            s_typeElements[0] = ShowResponseType.initializeClass();
-            s_typeElements[1] = MessageType.initializeClass();
+            s_typeElements[c_ShowResponseType] = ShowResponseType.initializeClass();
+            s_typeElements[c_MessageType] = MessageType.initializeClass();
             BusinessObject.setNames(
                 System.Type.GetType(_TYPE_NAME),
                 new string[] {
@@ -740,7 +740,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             s_vectorCount = 0;
             s_typeCount = 1;
             s_typeElements = new System.Type[s_typeCount];
-            s_typeElements[0] = SpecificFilterNodeType.initializeClass();
+            s_typeElements[c_SpecificFilterNodeType] = SpecificFilterNodeType.initializeClass();
             BusinessObject.setNames(
                 System.Type.GetType(_TYPE_NAME),
                 new string[] {
@@ -956,8 +956,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
             s_vectorCount = 0;
             s_typeCount = 2;
             s_typeElements = new System.Type[s_typeCount];
-            s_typeElements[0] = UnpublishChangesResponseType.initializeClass();
-            s_typeElements[1] = MessageType.initializeClass();
+            s_typeElements[c_UnpublishChangesResponseType] = UnpublishChangesResponseType.initializeClass();
+            s_typeElements[c_MessageType] = MessageType.initializeClass();
             BusinessObject.setNames(
                 System.Type.GetType(_TYPE_NAME),
                 new string[] {

@@ -181,8 +181,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 
       s_typeElements = new System.Type[s_typeCount];
             // Array order must match the c_ values: Constructor at 0 and SpecificFilter at 1.
-            s_typeElements[0] = ConstructorType.initializeClass();
-            s_typeElements[1] = SpecificFilterType.initializeClass();
+            s_typeElements[c_ConstructorType] = ConstructorType.initializeClass();
+            s_typeElements[c_SpecificFilterType] = SpecificFilterType.initializeClass();
       BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new string[]{_TAG_NAME,
         "getActivityRelationshipsRequestActivityRelationships"});
 

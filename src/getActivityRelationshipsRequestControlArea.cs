@@ -82,7 +82,7 @@ using OpenWorld.Adapter.Boi;
 			s_typeElements = new Type[s_typeCount];
 			// Child types are listed in c_ order, so entry 0 has to match
 			// c_getActivityRelationshipsRequestApplicationControlData.
-			s_typeElements[0] = getActivityRelationshipsRequestApplicationControlData.initializeClass();
+			s_typeElements[c_getActivityRelationshipsRequestApplicationControlData] = getActivityRelationshipsRequestApplicationControlData.initializeClass();
 			setNames(System.Type.GetType(_TYPE_NAME), new string[] {_TAG_NAME, "getActivityRelationshipsRequestControlArea"});
 			setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
 			initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount,

@@ -57,7 +57,7 @@ using OpenWorld.Adapter.Boi;
 			// The array is sized by s_typeCount, which must match the number of entries filled in
 			// below.
 			s_typeElements = new Type[s_typeCount];
-			s_typeElements[0] = getActivityRelationshipsRequestActivityRelationships.initializeClass();
+			s_typeElements[c_getActivityRelationshipsRequestActivityRelationships] = getActivityRelationshipsRequestActivityRelationships.initializeClass();
 			setNames(System.Type.GetType(_TYPE_NAME), new string[] {_TAG_NAME, "getActivityRelationshipsRequestDataArea"});
 			setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
 			initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount,

@@ -84,8 +84,8 @@ using OpenWorld.Adapter.Boi;
 			s_typeElements = new Type[s_typeCount];
 			// Calling initializeClass on each child forces its static constructor to run, so a
 			// child's type info is registered before this type refers to it.
-			s_typeElements[0] = getActivityRelationshipsRequestControlArea.initializeClass();
-			s_typeElements[1] = getActivityRelationshipsRequestDataArea.initializeClass();
+			s_typeElements[c_getActivityRelationshipsRequestControlArea] = getActivityRelationshipsRequestControlArea.initializeClass();
+			s_typeElements[c_getActivityRelationshipsRequestDataArea] = getActivityRelationshipsRequestDataArea.initializeClass();
 			setNames(System.Type.GetType(_TYPE_NAME), new string[] {_TAG_NAME, "getActivityRelationshipsRequestType"});
 			setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
 			initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount,

@@ -115,8 +115,8 @@ using OpenWorld.Adapter.Boi;
 			s_typeElements = new Type[s_typeCount];
 			// The order here has to follow the c_ values, with the details type at 0 and the
 			// Constructor type at 1.
-			s_typeElements[0] = ActivityRelationshipDetailsType.initializeClass();
-			s_typeElements[1] = ConstructorType.initializeClass();
+			s_typeElements[c_ActivityRelationshipDetailsType] = ActivityRelationshipDetailsType.initializeClass();
+			s_typeElements[c_ConstructorType] = ConstructorType.initializeClass();
 			setNames(System.Type.GetType(_TYPE_NAME), new string[] {_TAG_NAME, "getActivityRelationshipsResponseActivityRelationships"});
 			setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
 			initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount,

@@ -57,7 +57,7 @@ using OpenWorld.Adapter.Boi;
 			s_typeElements = new Type[s_typeCount];
 			// This runs the static constructor of the payload class, so its own child types are
 			// registered first.
-			s_typeElements[0] = getActivityRelationshipsResponseActivityRelationships.initializeClass();
+			s_typeElements[c_getActivityRelationshipsResponseActivityRelationships] = getActivityRelationshipsResponseActivityRelationships.initializeClass();
 			setNames(System.Type.GetType(_TYPE_NAME), new string[] {_TAG_NAME, "getActivityRelationshipsResponseDataArea"});
 			setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
 			initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount,

@@ -81,7 +81,7 @@ using OpenWorld.Adapter.Boi;
 		static getActivityRelationshipsResponseInformationArea()
 		{
 			s_typeElements = new Type[s_typeCount];
-			s_typeElements[0] = Message.initializeClass();
+			s_typeElements[c_Message] = Message.initializeClass();
 			setNames(System.Type.GetType(_TYPE_NAME), new string[] {_TAG_NAME, "getActivityRelationshipsResponseInformationArea"});
 			setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
 			initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount,

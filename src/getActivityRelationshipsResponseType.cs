@@ -77,8 +77,8 @@ using OpenWorld.Adapter.Boi;
 			s_typeElements = new Type[s_typeCount];
 			// The children are initialized before setDependencies runs, so both types are already
 			// resolved when they are linked.
-			s_typeElements[0] = getActivityRelationshipsResponseDataArea.initializeClass();
-			s_typeElements[1] = getActivityRelationshipsResponseInformationArea.initializeClass();
+			s_typeElements[c_getActivityRelationshipsResponseDataArea] = getActivityRelationshipsResponseDataArea.initializeClass();
+			s_typeElements[c_getActivityRelationshipsResponseInformationArea] = getActivityRelationshipsResponseInformationArea.initializeClass();
 			setNames(System.Type.GetType(_TYPE_NAME), new string[] {_TAG_NAME, "getActivityRelationshipsResponseType"});
 			setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);
 			initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount,

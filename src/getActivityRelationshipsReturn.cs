@@ -78,8 +78,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     /// filling them afterwards would register empty slots.
     /// </summary>
     static getActivityRelationshipsReturn() {
-      s_typeElements[0] = getActivityRelationshipsResponseType.initializeClass();
-      s_typeElements[1] = MessageType.initializeClass();
+      s_typeElements[c_getActivityRelationshipsResponseType] = getActivityRelationshipsResponseType.initializeClass();
+      s_typeElements[c_MessageType] = MessageType.initializeClass();
       
       setNames(Type.GetType(_TYPE_NAME), new string[] {
         _TAG_NAME, 

@@ -150,9 +150,9 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     /// setDependencies and initializeTypeInfo.
     /// </summary>
     static updateActivityRelationshipsRequestActivityRelationships() {
-      s_typeElements[0] = SpecificFilterType.initializeClass();
-      s_typeElements[1] = ActivityRelationshipDetailsType.initializeClass();
-      s_typeElements[2] = ConstructorType.initializeClass();
+      s_typeElements[c_SpecificFilterType] = SpecificFilterType.initializeClass();
+      s_typeElements[c_ActivityRelationshipDetailsType] = ActivityRelationshipDetailsType.initializeClass();
+      s_typeElements[c_ConstructorType] = ConstructorType.initializeClass();
 
       BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "updateActivityRelationshipsRequestActivityRelationships" });
       BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);

@@ -80,7 +80,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     /// refers to it.
     /// </summary>
     static updateActivityRelationshipsRequestControlArea() {
-      s_typeElements[0] = updateActivityRelationshipsRequestApplicationControlData.initializeClass();
+      s_typeElements[c_updateActivityRelationshipsRequestApplicationControlData] = updateActivityRelationshipsRequestApplicationControlData.initializeClass();
 
       BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "updateActivityRelationshipsRequestControlArea" });
       BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);

@@ -62,7 +62,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     /// to the request class inside this data area.
     /// </summary>
     static updateActivityRelationshipsRequestDataArea() {
-      s_typeElements[0] = updateActivityRelationshipsRequestActivityRelationships.initializeClass();
+      s_typeElements[c_updateActivityRelationshipsRequestActivityRelationships] = updateActivityRelationshipsRequestActivityRelationships.initializeClass();
 
       BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "updateActivityRelationshipsRequestDataArea" });
       BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);

@@ -74,8 +74,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     /// is registered once the root type is used.
     /// </summary>
     static updateActivityRelationshipsRequestType() {
-      s_typeElements[0] = updateActivityRelationshipsRequestControlArea.initializeClass();
-      s_typeElements[1] = updateActivityRelationshipsRequestDataArea.initializeClass();
+      s_typeElements[c_updateActivityRelationshipsRequestControlArea] = updateActivityRelationshipsRequestControlArea.initializeClass();
+      s_typeElements[c_updateActivityRelationshipsRequestDataArea] = updateActivityRelationshipsRequestDataArea.initializeClass();
 
       BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "updateActivityRelationshipsRequestType" });
       BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);

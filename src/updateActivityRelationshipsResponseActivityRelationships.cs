@@ -117,8 +117,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     /// Child types must be resolved before setDependencies so the array holds no null entries.
     /// </summary>
     static updateActivityRelationshipsResponseActivityRelationships() {
-      s_typeElements[0] = ActivityRelationshipDetailsType.initializeClass();
-      s_typeElements[1] = ConstructorType.initializeClass();
+      s_typeElements[c_ActivityRelationshipDetailsType] = ActivityRelationshipDetailsType.initializeClass();
+      s_typeElements[c_ConstructorType] = ConstructorType.initializeClass();
 
       BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "updateActivityRelationshipsResponseActivityRelationships" });
       BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);

@@ -57,7 +57,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships {
     /// Binds the shared ActivityRelationships tag to the response class within this data area.
     /// </summary>
     static updateActivityRelationshipsResponseDataArea() {
-      s_typeElements[0] = updateActivityRelationshipsResponseActivityRelationships.initializeClass();
+      s_typeElements[c_updateActivityRelationshipsResponseActivityRelationships] = updateActivityRelationshipsResponseActivityRelationships.initializeClass();
 
       BusinessObject.setNames(System.Type.GetType(_TYPE_NAME), new String[] { _TAG_NAME, "updateActivityRelationshipsResponseDataArea" });
       BusinessObject.setDependencies(System.Type.GetType(_TYPE_NAME), s_typeElements);

@@ -200,7 +200,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		static updateActivityRelationshipsResponseInformationArea( ) 
 		// type initialization 
 		{
-			s_typeElements[0] = Message.initializeClass();
+			s_typeElements[c_Message] = Message.initializeClass();
 
 			// The two names are the XML tag and the class name, so the element can be looked up by
 			// either.

@@ -169,8 +169,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		{
 			// Index 0 is the data area and index 1 the information area; this order matches the
 			// member indices.
-			s_typeElements[0] = updateActivityRelationshipsResponseDataArea.initializeClass();
-			s_typeElements[1] = updateActivityRelationshipsResponseInformationArea.initializeClass();
+			s_typeElements[c_updateActivityRelationshipsResponseDataArea] = updateActivityRelationshipsResponseDataArea.initializeClass();
+			s_typeElements[c_updateActivityRelationshipsResponseInformationArea] = updateActivityRelationshipsResponseInformationArea.initializeClass();
 
 			setNames( System.Type.GetType( _TYPE_NAME ), new string[2] 
 			{ "updateActivityRelationshipsResponse", "updateActivityRelationshipsResponseType" } );

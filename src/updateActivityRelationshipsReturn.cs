@@ -162,8 +162,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		{
 			// Both child types are resolved before initializeTypeInfo, which receives the
 			// completed array.
-			s_typeElements[0] = updateActivityRelationshipsResponseType.initializeClass();
-			s_typeElements[1] = MessageType.initializeClass();
+			s_typeElements[c_updateActivityRelationshipsResponseType] = updateActivityRelationshipsResponseType.initializeClass();
+			s_typeElements[c_MessageType] = MessageType.initializeClass();
 
 			setNames( System.Type.GetType( _TYPE_NAME ), new string[2] 
 			{ "updateActivityRelationships", "updateActivityRelationshipsReturn" } );

@@ -198,7 +198,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		static updateRelationshipEstablishedRequestActivityRelationships( ) 
 		// type initialization 
 		{
-			s_typeElements[0] = FirstFreeNumbersType.initializeClass();
+			s_typeElements[c_FirstFreeNumbersType] = FirstFreeNumbersType.initializeClass();
 
 			setNames( System.Type.GetType( _TYPE_NAME ), new string[2] 
 			{ "ActivityRelationships", "updateRelationshipEstablishedRequestActivityRelationships" } );

@@ -163,7 +163,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		{
 			// ApplicationControlData is resolved first, so its own static setup completes before
 			// this type registers it as a dependency.
-			s_typeElements[0] = updateRelationshipEstablishedRequestApplicationControlData.initializeClass();
+			s_typeElements[c_updateRelationshipEstablishedRequestApplicationControlData] = updateRelationshipEstablishedRequestApplicationControlData.initializeClass();
 
 			setNames( System.Type.GetType( _TYPE_NAME ), new string[2] 
 			{ "ControlArea", "updateRelationshipEstablishedRequestControlArea" } );

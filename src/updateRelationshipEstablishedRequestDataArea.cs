@@ -117,7 +117,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		{
 			// Resolving the child type first lets setDependencies and initializeTypeInfo see a
 			// filled array.
-			s_typeElements[0] = updateRelationshipEstablishedRequestActivityRelationships.initializeClass();
+			s_typeElements[c_updateRelationshipEstablishedRequestActivityRelationships] = updateRelationshipEstablishedRequestActivityRelationships.initializeClass();
 
 			setNames( System.Type.GetType( _TYPE_NAME ), new string[2] 
 			{ "DataArea", "updateRelationshipEstablishedRequestDataArea" } );

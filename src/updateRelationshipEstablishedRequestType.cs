@@ -161,8 +161,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		// type initialization 
 		{
 			// Index 0 is ControlArea and index 1 is DataArea; this must match the m_ indices.
-			s_typeElements[0] = updateRelationshipEstablishedRequestControlArea.initializeClass();
-			s_typeElements[1] = updateRelationshipEstablishedRequestDataArea.initializeClass();
+			s_typeElements[c_updateRelationshipEstablishedRequestControlArea] = updateRelationshipEstablishedRequestControlArea.initializeClass();
+			s_typeElements[c_updateRelationshipEstablishedRequestDataArea] = updateRelationshipEstablishedRequestDataArea.initializeClass();
 
 			// The root tag "updateRelationshipEstablishedRequest" is registered alongside the
 			// class name.

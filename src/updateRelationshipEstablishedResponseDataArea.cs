@@ -93,7 +93,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		{
 			// Must come before initializeTypeInfo, which reads s_typeElements; calling
 			// initializeClass also runs the nested type's static setup first.
-			s_typeElements[0] = updateRelationshipEstablishedResponseActivityRelationships.initializeClass();
+			s_typeElements[c_updateRelationshipEstablishedResponseActivityRelationships] = updateRelationshipEstablishedResponseActivityRelationships.initializeClass();
 			setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "updateRelationshipEstablishedResponseDataArea" });
 			setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 			initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

@@ -86,7 +86,7 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		{
 			// Must run before initializeTypeInfo so the Message type is known when this type's
 			// layout is built.
-			s_typeElements[0] = Message.initializeClass();
+			s_typeElements[c_Message] = Message.initializeClass();
 			setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "updateRelationshipEstablishedResponseInformationArea" });
 			setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 			initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);

@@ -82,8 +82,8 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		{
 			// The array indices must match the c_ IDs above: index 0 is DataArea and index 1 is
 			// InformationArea.
-			s_typeElements[0] = updateRelationshipEstablishedResponseDataArea.initializeClass();
-			s_typeElements[1] = updateRelationshipEstablishedResponseInformationArea.initializeClass();
+			s_typeElements[c_updateRelationshipEstablishedResponseDataArea] = updateRelationshipEstablishedResponseDataArea.initializeClass();
+			s_typeElements[c_updateRelationshipEstablishedResponseInformationArea] = updateRelationshipEstablishedResponseInformationArea.initializeClass();
 			setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "updateRelationshipEstablishedResponseType" });
 			setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 			// Runs only after both nested types are in s_typeElements, since it reads that array.

@@ -77,10 +77,10 @@ namespace Galdera.Basis.Activityrelationships.V1_0.ActivityRelationships
 		//Class initialization
 		static updateRelationshipEstablishedReturn()
 		{
-			s_typeElements[0] = updateRelationshipEstablishedResponseType.initializeClass();
+			s_typeElements[c_updateRelationshipEstablishedResponseType] = updateRelationshipEstablishedResponseType.initializeClass();
 			// Index 1 must match c_MessageType; swapping it with index 0 would pair the tags with
 			// the wrong types.
-			s_typeElements[1] = MessageType.initializeClass();
+			s_typeElements[c_MessageType] = MessageType.initializeClass();
 			setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "updateRelationshipEstablishedReturn" });
 			setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 			initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
